@@ -822,7 +822,7 @@ namespace MouthCare
 		public void ReportPrint(bool printData)
 		{
 			this.printData = printData;
-			short nursingLevel = MyApplication.PersonalData.NursingLevel;
+			short nursingLevel = (short)MyApplication.PersonalData.NursingLevel;
 
 			// Passing 9 instead of the current group when printData is false.
 			ReportDialog dialog = new ReportDialog(printDocument, printData ? curGroup : 9);

@@ -140,7 +140,7 @@ namespace MouthCare {
         /// Item 0 is always the empty entry; with a category filter, a stuff is listed if it shares
         /// at least one true category flag.
         /// </summary>
-        public static void SetStuffCombo(ComboBox comboBox, Boolean[] category) {
+        public static void SetStuffCombo(ComboBox comboBox, params Boolean[] category) {
             comboBox.Items.Clear();
             comboBox.Items.Add("");
             foreach (Stuff stuff in SystemSetting.Stuffs) {

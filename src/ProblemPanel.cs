@@ -29,7 +29,7 @@ namespace MouthCare
 		/// Runs both evaluations on personalData before reading TroubleEvaluations, which is
 		/// indexed in step with careData.Troubles.
 		/// </summary>
-		public void SetPersonalData( PersonalData personalData, string[] destination )
+		public void SetPersonalData( PersonalData personalData, params string[] destination )
 		{
 			CareData careData = MyApplication.CareData;
 			personalData.EvaluationMyGoal( careData );

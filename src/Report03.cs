@@ -42,7 +42,7 @@ namespace MouthCare
             this.g.DrawString(strArray4[this.reportKind], this.fontMG16B, this.blackBrush, new RectangleF(0f, 0f, this.printWidth, 10f), this.centerTopAlign);
             this.DrawStringEven("№ " + this.personalData.PersonCode.ToString("00000#"), this.fontMG12, this.blackBrush, new RectangleF(1f, y, 28f, 6f), StringAlignment.Center);
             this.g.DrawLine(this.thinPen, 1f, y + 5f, 29f, y + 5f);
-            this.g.DrawString(this.WarekiString(this.personalData.MakeDay, true) + "入力", this.fontM12, this.blackBrush, new RectangleF(100f, y, 79f, 6f), this.rightMidAlign);
+            this.g.DrawString(this.WarekiString(this.personalData.MakeDay, 3) + "入力", this.fontM12, this.blackBrush, new RectangleF(100f, y, 79f, 6f), this.rightMidAlign);
             y += 6f;
             this.g.DrawRectangle(this.boldPen, 0f, y, this.printWidth, 235f);
             this.g.DrawLine(this.boldPen, 44f, y, 44f, y + 14f);
