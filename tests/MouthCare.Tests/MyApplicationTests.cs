@@ -26,9 +26,9 @@ namespace MouthCare.Tests
             // man, 160 cm, 50 kg, 80 years: BEE = 66.5 + 687.5 + 800.48 - 542 = 1012.48
             Dietary d = MyApplication.GetDietary(160, 50, 0, 80, 3, 1, 0, 2, 2);
             Assert.Equal(1012, d.BEE);
-            Assert.Equal(1114, d.TEE);           // 1012 x 1.1 x 1.0
+            Assert.Equal(1113, d.TEE);           // 1012 x 1.1 x 1.0
             Assert.Equal(62, d.Tanpaku);         // standard weight 56 x 1.1
-            Assert.Equal(31, d.Sisitu);          // 1114 x 0.25 / 9
+            Assert.Equal(31, d.Sisitu);          // 1113 x 0.25 / 9
             Assert.Equal(d.TEE, d.Water);
 
             Assert.Equal(67, MyApplication.GetDietary(160, 50, 1, 80, 3, 2, 3, 1, 0).Tanpaku);   // tanpaku 1: 56 x (1.0 + 0.2 for fever 3)
