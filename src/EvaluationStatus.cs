@@ -1,0 +1,5 @@
+namespace MouthCare {
+	public static class EvaluationStatus {
+		public const int Corrected = 2;
+	}
+}
