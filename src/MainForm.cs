@@ -101,7 +101,7 @@ namespace MouthCare
 			// ヘルプファイルを確認する
 			foreach (Rehabilitation r in MyApplication.CareData.Rehabilitations)
 			{
-				string fileName = Path.Combine(Application.StartupPath, @"help\" + r.name + ".mht");
+				string fileName = Path.Combine(Application.StartupPath, @"Help\" + r.name + ".mht");
 				if (! File.Exists(fileName))
 					MessageBox.Show("「" + r.name + "」のヘルプがありません");
 			}
