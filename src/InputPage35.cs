@@ -100,12 +100,11 @@ namespace MouthCare {
             recordList = personalData.RecordList35;
             // 機能検査は追加情報で入力したものを表示するだけ（負の値は未入力）
             engeKaisuLabel.Text = "30秒に（" + (personalData.EngeKaisu < 0 ? "　　" : personalData.EngeKaisu.ToString("0")) + "）回";
-            string[] oralNames = { "パ", "タ", "カ" };
-            oralKaisuLabel.Text = "";
+            string[] oral = { "パ", "タ", "カ" };
             for (int i = 0; i < 3; i++) {
-                oralKaisuLabel.Text += oralNames[i] + "（" +
-                    (personalData.OralKaisu[i] < 0 ? "　　" : personalData.OralKaisu[i].ToString("#0.#")) + "）回/秒　";
+                oral[i] += "（" + (personalData.OralKaisu[i] < 0 ? "　　" : personalData.OralKaisu[i].ToString("#0.#")) + "）回/秒";
             }
+            oralKaisuLabel.Text = string.Join("　", oral);
             if (recordList.Count > 0) {
                 // The list is in ascending date order, so the last entry is the latest record.
                 currentRecord = recordList[recordList.Count - 1];
