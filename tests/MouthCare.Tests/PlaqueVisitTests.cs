@@ -9,7 +9,7 @@ using Xunit;
 namespace MouthCare.Tests
 {
     [Collection("MyApplication")]
-    public class PlaqueVisitTests
+    public class PlaqueVisitTests : IDisposable
     {
         static T Field<T>(object o, string name)
         {
@@ -21,20 +21,30 @@ namespace MouthCare.Tests
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         }
 
-        // A person whose pages run as MainForm runs them: MyApplication.PersonalData is the data.
+        readonly SystemSetting oldSetting = MyApplication.SystemSetting;
+
+        public PlaqueVisitTests()
+        {
+            MyApplication.SystemSetting = new SystemSetting();
+            Stuff stuff = new Stuff();
+            stuff.Code = 77;
+            stuff.Name = "歯科衛生士A";
+            stuff.Category[5] = true;
+            MyApplication.SystemSetting.Stuffs.Add(stuff);
+        }
+
+        public void Dispose()
+        {
+            MyApplication.SystemSetting = oldSetting;
+        }
+
+        // The pages read and write MyApplication.PersonalData, as under MainForm.
         static PersonalData NewPerson()
         {
             PersonalData pd = new PersonalData();
             pd.PersonCode = 4242;
             pd.ArrangeNum = 1;
             MyApplication.PersonalData = pd;
-            if (MyApplication.SystemSetting.StuffName(77) == "") {
-                Stuff stuff = new Stuff();
-                stuff.Code = 77;
-                stuff.Name = "歯科衛生士A";
-                stuff.Category[5] = true;
-                MyApplication.SystemSetting.Stuffs.Add(stuff);
-            }
             return pd;
         }
 
