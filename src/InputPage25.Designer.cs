@@ -237,7 +237,9 @@ namespace MouthCare {
             // 
             // InputPage25
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
+            // The InputBox25 columns are added at run time and are never scaled, so the label
+            // column beside them must not be scaled either.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.boxPanel);
             this.Controls.Add(this.labelPanel);
             this.Controls.Add(this.pnlHeader);
