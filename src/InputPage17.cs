@@ -155,6 +155,10 @@ namespace MouthCare
                 column.Dispose();
             }
 
+            // The page is auto-scaled to its font (by about 1.2 under Mono) before the columns are
+            // built; the label column tells by how much, and the new columns follow it.
+            SizeF scale = new SizeF(pnlLabel.Width / 280F, pnlLabel.Height / 632F);
+
             int n = recordList.Count;
             dtpDates = new DateTimePicker[n];
             cbxStuffs = new ComboBox[n];
@@ -166,7 +170,6 @@ namespace MouthCare
                 Record17 record = recordList[i];
 
                 Panel pnlColumn = new Panel();
-                pnlColumn.Location = new Point(i * 160 + pnlColumns.AutoScrollPosition.X, pnlColumns.AutoScrollPosition.Y);
                 pnlColumn.Name = "pnlColumn" + i.ToString();
                 pnlColumn.Size = new Size(160, 632);
                 pnlColumn.TabIndex = i;
@@ -234,6 +237,8 @@ namespace MouthCare
                     pnlColumn.Controls.Add(pnlItem);
                 }
 
+                pnlColumn.Scale(scale);
+                pnlColumn.Location = new Point(i * pnlColumn.Width + pnlColumns.AutoScrollPosition.X, pnlColumns.AutoScrollPosition.Y);
                 pnlColumns.Controls.Add(pnlColumn);
             }
             pnlColumns.ResumeLayout();

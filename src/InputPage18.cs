@@ -164,6 +164,10 @@ namespace MouthCare
                 box.Dispose();
             }
 
+            // The page is auto-scaled to its font (by about 1.2 under Mono) before the boxes are
+            // built; the label column tells by how much, and the boxes follow it.
+            SizeF scale = new SizeF(pnlLabel.Width / 424F, pnlLabel.Height / 840F);
+
             inputBoxes = new InputBox18[recordList.Count];
             for (int i = 0; i < recordList.Count; i++)
             {
@@ -172,7 +176,8 @@ namespace MouthCare
                 inputBoxes[i].SetData(recordList[i]);
                 inputBoxes[i].DeleteButtonVisible = true;
                 inputBoxes[i].DeleteButtonDown += new InputBox18.ButtonDownEventHandler(inputBox_DeleteButtonDown);
-                inputBoxes[i].Location = new Point(i * 160 + pnlBoxes.AutoScrollPosition.X, pnlBoxes.AutoScrollPosition.Y);
+                inputBoxes[i].Scale(scale);
+                inputBoxes[i].Location = new Point(i * inputBoxes[i].Width + pnlBoxes.AutoScrollPosition.X, pnlBoxes.AutoScrollPosition.Y);
                 inputBoxes[i].TabIndex = i;
                 pnlBoxes.Controls.Add(inputBoxes[i]);
             }
