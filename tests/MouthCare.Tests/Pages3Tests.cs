@@ -110,7 +110,9 @@ namespace MouthCare.Tests
             Click(add);
             InputBox18[] boxes = Field<InputBox18[]>(page, "inputBoxes");
             Assert.Equal(2, boxes.Length);
-            Assert.Equal(160, boxes[1].Left - boxes[0].Left);
+            // Side by side, and as tall as the label column whatever the page's auto-scaling.
+            Assert.Equal(boxes[0].Width, boxes[1].Left - boxes[0].Left);
+            Assert.Equal(Find<Panel>(page, "pnlLabel").Height, boxes[0].Height);
             Find<DateTimePicker>(boxes[1], "dtpHizuke").Value = DateTime.Today.AddDays(-14);
             Find<RadioButton>(boxes[1], "rbtHyoka112").Checked = true;
             Find<TextBox>(boxes[1], "txtHyoka351").Text = "25";
@@ -188,6 +190,8 @@ namespace MouthCare.Tests
             page.GetPersonalData(pd);
             Assert.True(b.Check[0]);
             Assert.False(a.Check[0]);
+            Assert.Equal(new DateTime(2024, 5, 1), b.Date);
+            Assert.Equal(new DateTime(2024, 5, 10), a.Date);
         }
 
         [Fact]
