@@ -120,7 +120,10 @@ namespace MouthCare
                 return;
 
             if (!isNewRecord)
+            {
                 MyApplication.ManagementPlan.RecordList52.Remove(currentRecord);
+                MyApplication.ManagementPlan.Modified = true;
+            }
 
             currentRecord = new Record52();
             isNewRecord = true;

@@ -72,10 +72,12 @@ namespace MouthCare {
 				// Drops the first character and the last two characters of the formatted birthday
 				// before printing it.
 				g.DrawString(s.Substring(1,s.Length-3),fontM10,blackBrush,new RectangleF(115,top,40,5),rightMidAlign);
-				// Age is taken at the date of the first shown record, so printData needs at least
-				// one record in the slice.
-				iAge=MyApplication.GetAge(personalData.BirthDay,personalData.RecordList71[m].ValueDate);
-				g.DrawString(iAge.ToString(),fontM10,blackBrush,new RectangleF(160,top,13,5),rightMidAlign);
+				// Age is taken at the date of the first shown record; with no record in the slice
+				// it is left blank.
+				if(m<n){
+					iAge=MyApplication.GetAge(personalData.BirthDay,personalData.RecordList71[m].ValueDate);
+					g.DrawString(iAge.ToString(),fontM10,blackBrush,new RectangleF(160,top,13,5),rightMidAlign);
+				}
 			}else{
 				// On a blank form both sexes are printed so the user can circle one.
 				DrawStringVerticalEven("男・女",fontM10,blackBrush,new RectangleF(120,top,15,5),StringAlignment.Center);
