@@ -250,9 +250,9 @@ namespace MouthCare {
             // oralKaisuLabel
             // 
             this.oralKaisuLabel.AutoSize = true;
-            this.oralKaisuLabel.Location = new System.Drawing.Point(230, 284);
+            this.oralKaisuLabel.Location = new System.Drawing.Point(24, 304);
             this.oralKaisuLabel.Name = "oralKaisuLabel";
-            this.oralKaisuLabel.Size = new System.Drawing.Size(270, 15);
+            this.oralKaisuLabel.Size = new System.Drawing.Size(340, 15);
             this.oralKaisuLabel.TabIndex = 9;
             this.oralKaisuLabel.Text = "";
             // 
@@ -260,7 +260,7 @@ namespace MouthCare {
             // 
             this.label9.AutoSize = true;
             this.label9.ForeColor = System.Drawing.Color.Red;
-            this.label9.Location = new System.Drawing.Point(8, 306);
+            this.label9.Location = new System.Drawing.Point(8, 328);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(340, 15);
             this.label9.TabIndex = 10;
