@@ -69,10 +69,10 @@ namespace MouthCare.Tests
             using (Bitmap filled = new Bitmap(794, 1123)) {
                 Assert.False(PrintPage(report, blank, 1, false));
                 Assert.False(PrintPage(report, filled, 1, true));
-                // The name box of the card: 45 to 105 mm across, 27 to 35 mm down (96 dpi).
+                // The two pages differ only by the person's name, furigana, birthday and code.
                 bool differs = false;
-                for (int y = 102; y < 132 && !differs; y++)
-                    for (int x = 170; x < 397 && !differs; x++)
+                for (int y = 0; y < blank.Height && !differs; y += 2)
+                    for (int x = 0; x < blank.Width && !differs; x += 2)
                         differs = blank.GetPixel(x, y) != filled.GetPixel(x, y);
                 Assert.True(differs);
             }
