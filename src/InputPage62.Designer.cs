@@ -105,7 +105,7 @@ namespace MouthCare
             this.dateLabel.Location = new System.Drawing.Point(8, 62);
             this.dateLabel.Margin = new System.Windows.Forms.Padding(60, 1, 60, 1);
             this.dateLabel.Name = "dateLabel";
-            this.dateLabel.Size = new System.Drawing.Size(240, 24);
+            this.dateLabel.Size = new System.Drawing.Size(260, 24);
             this.dateLabel.TabIndex = 1;
             this.dateLabel.TabStop = false;
             this.dateLabel.Text = "実施日";
@@ -121,7 +121,7 @@ namespace MouthCare
             this.stuffLabel.Location = new System.Drawing.Point(8, 88);
             this.stuffLabel.Margin = new System.Windows.Forms.Padding(60, 1, 60, 1);
             this.stuffLabel.Name = "stuffLabel";
-            this.stuffLabel.Size = new System.Drawing.Size(240, 24);
+            this.stuffLabel.Size = new System.Drawing.Size(260, 24);
             this.stuffLabel.TabIndex = 2;
             this.stuffLabel.TabStop = false;
             this.stuffLabel.Text = "記入者名";
@@ -137,7 +137,7 @@ namespace MouthCare
             this.itemLabel1.Location = new System.Drawing.Point(8, 114);
             this.itemLabel1.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel1.Name = "itemLabel1";
-            this.itemLabel1.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel1.Size = new System.Drawing.Size(260, 24);
             this.itemLabel1.TabIndex = 3;
             this.itemLabel1.TabStop = false;
             this.itemLabel1.Text = "口腔機能向上に関する情報提供";
@@ -153,7 +153,7 @@ namespace MouthCare
             this.itemLabel2.Location = new System.Drawing.Point(8, 140);
             this.itemLabel2.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel2.Name = "itemLabel2";
-            this.itemLabel2.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel2.Size = new System.Drawing.Size(260, 24);
             this.itemLabel2.TabIndex = 4;
             this.itemLabel2.TabStop = false;
             this.itemLabel2.Text = "口腔体操・嚥下体操等";
@@ -169,7 +169,7 @@ namespace MouthCare
             this.itemLabel3.Location = new System.Drawing.Point(8, 166);
             this.itemLabel3.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel3.Name = "itemLabel3";
-            this.itemLabel3.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel3.Size = new System.Drawing.Size(260, 24);
             this.itemLabel3.TabIndex = 5;
             this.itemLabel3.TabStop = false;
             this.itemLabel3.Text = "口腔清掃の指導";
@@ -185,7 +185,7 @@ namespace MouthCare
             this.itemLabel4.Location = new System.Drawing.Point(8, 192);
             this.itemLabel4.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel4.Name = "itemLabel4";
-            this.itemLabel4.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel4.Size = new System.Drawing.Size(260, 24);
             this.itemLabel4.TabIndex = 6;
             this.itemLabel4.TabStop = false;
             this.itemLabel4.Text = "口腔清掃の実施";
@@ -201,7 +201,7 @@ namespace MouthCare
             this.itemLabel5.Location = new System.Drawing.Point(8, 218);
             this.itemLabel5.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel5.Name = "itemLabel5";
-            this.itemLabel5.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel5.Size = new System.Drawing.Size(260, 24);
             this.itemLabel5.TabIndex = 7;
             this.itemLabel5.TabStop = false;
             this.itemLabel5.Text = "唾液腺マッサージ（指導）";
@@ -217,7 +217,7 @@ namespace MouthCare
             this.itemLabel6.Location = new System.Drawing.Point(8, 244);
             this.itemLabel6.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel6.Name = "itemLabel6";
-            this.itemLabel6.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel6.Size = new System.Drawing.Size(260, 24);
             this.itemLabel6.TabIndex = 8;
             this.itemLabel6.TabStop = false;
             this.itemLabel6.Text = "咀嚼機能に関する訓練（指導）";
@@ -233,7 +233,7 @@ namespace MouthCare
             this.itemLabel7.Location = new System.Drawing.Point(8, 270);
             this.itemLabel7.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel7.Name = "itemLabel7";
-            this.itemLabel7.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel7.Size = new System.Drawing.Size(260, 24);
             this.itemLabel7.TabIndex = 9;
             this.itemLabel7.TabStop = false;
             this.itemLabel7.Text = "嚥下機能に関する訓練（指導）";
@@ -249,7 +249,7 @@ namespace MouthCare
             this.itemLabel8.Location = new System.Drawing.Point(8, 296);
             this.itemLabel8.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel8.Name = "itemLabel8";
-            this.itemLabel8.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel8.Size = new System.Drawing.Size(260, 24);
             this.itemLabel8.TabIndex = 10;
             this.itemLabel8.TabStop = false;
             this.itemLabel8.Text = "発音・発声に関する訓練（指導）";
@@ -265,7 +265,7 @@ namespace MouthCare
             this.itemLabel9.Location = new System.Drawing.Point(8, 322);
             this.itemLabel9.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel9.Name = "itemLabel9";
-            this.itemLabel9.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel9.Size = new System.Drawing.Size(260, 24);
             this.itemLabel9.TabIndex = 11;
             this.itemLabel9.TabStop = false;
             this.itemLabel9.Text = "呼吸に関する訓練（指導）";
@@ -281,7 +281,7 @@ namespace MouthCare
             this.itemLabel10.Location = new System.Drawing.Point(8, 348);
             this.itemLabel10.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel10.Name = "itemLabel10";
-            this.itemLabel10.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel10.Size = new System.Drawing.Size(260, 24);
             this.itemLabel10.TabIndex = 12;
             this.itemLabel10.TabStop = false;
             this.itemLabel10.Text = "食事姿勢や食事環境についての指導";
@@ -297,7 +297,7 @@ namespace MouthCare
             this.itemLabel11.Location = new System.Drawing.Point(8, 374);
             this.itemLabel11.Margin = new System.Windows.Forms.Padding(4, 1, 4, 1);
             this.itemLabel11.Name = "itemLabel11";
-            this.itemLabel11.Size = new System.Drawing.Size(240, 24);
+            this.itemLabel11.Size = new System.Drawing.Size(260, 24);
             this.itemLabel11.TabIndex = 13;
             this.itemLabel11.TabStop = false;
             this.itemLabel11.Text = "その他";
@@ -307,9 +307,9 @@ namespace MouthCare
             this.pnlVisit.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlVisit.AutoScroll = true;
-            this.pnlVisit.Location = new System.Drawing.Point(250, 40);
+            this.pnlVisit.Location = new System.Drawing.Point(270, 40);
             this.pnlVisit.Name = "pnlVisit";
-            this.pnlVisit.Size = new System.Drawing.Size(766, 380);
+            this.pnlVisit.Size = new System.Drawing.Size(746, 380);
             this.pnlVisit.TabIndex = 14;
             // 
             // tokkiLabel
@@ -323,7 +323,7 @@ namespace MouthCare
             this.tokkiLabel.Location = new System.Drawing.Point(8, 428);
             this.tokkiLabel.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.tokkiLabel.Name = "tokkiLabel";
-            this.tokkiLabel.Size = new System.Drawing.Size(240, 80);
+            this.tokkiLabel.Size = new System.Drawing.Size(260, 80);
             this.tokkiLabel.TabIndex = 15;
             this.tokkiLabel.TabStop = false;
             this.tokkiLabel.Text = "特記事項/（注目すべき点、/利用者の変化等）";
@@ -335,11 +335,11 @@ namespace MouthCare
             this.tokkiTextBox.BackColor = System.Drawing.Color.LightCyan;
             this.tokkiTextBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tokkiTextBox.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.tokkiTextBox.Location = new System.Drawing.Point(250, 428);
+            this.tokkiTextBox.Location = new System.Drawing.Point(270, 428);
             this.tokkiTextBox.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.tokkiTextBox.Multiline = true;
             this.tokkiTextBox.Name = "tokkiTextBox";
-            this.tokkiTextBox.Size = new System.Drawing.Size(766, 80);
+            this.tokkiTextBox.Size = new System.Drawing.Size(746, 80);
             this.tokkiTextBox.TabIndex = 16;
             this.tokkiTextBox.Usage = "口腔衛生管理の特記事項";
             // 

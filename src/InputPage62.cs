@@ -24,10 +24,17 @@ namespace MouthCare
 		private List<DateTimePicker> datePickers = new List<DateTimePicker>();
 		private List<ComboBox> stuffComboBoxes = new List<ComboBox>();
 		private List<CheckBox[]> itemCheckBoxes = new List<CheckBox[]>();
+		/// <summary>
+		/// Row captions; the controls of a column line up with them.
+		/// </summary>
+		private ThreeDLabel[] itemLabels;
 
 		public InputPage62()
 		{
 			InitializeComponent();
+
+			itemLabels = new ThreeDLabel[] { itemLabel1, itemLabel2, itemLabel3, itemLabel4, itemLabel5, itemLabel6,
+				itemLabel7, itemLabel8, itemLabel9, itemLabel10, itemLabel11 };
 		}
 
 		#region 追加・削除
@@ -101,13 +108,14 @@ namespace MouthCare
 			for (int i = 0; i < personalData.RecordList17.Count; i++)
 			{
 				Record17 record = personalData.RecordList17[i];
-				// A scrolled panel places controls relative to what is shown.
+				// A scrolled panel places controls relative to what is shown; rows follow the
+				// captions beside the panel.
 				int left = i * ColumnWidth + pnlVisit.AutoScrollPosition.X;
-				int top = pnlVisit.AutoScrollPosition.Y;
+				int top = pnlVisit.AutoScrollPosition.Y - pnlVisit.Top;
 
 				Button deleteColumnButton = new Button();
 				deleteColumnButton.Font = new Font("MS UI Gothic", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
-				deleteColumnButton.Location = new Point(left + 37, top);
+				deleteColumnButton.Location = new Point(left + 37, top + dateLabel.Top - 22);
 				deleteColumnButton.Size = new Size(45, 20);
 				deleteColumnButton.TabStop = false;
 				deleteColumnButton.Tag = record;
@@ -118,7 +126,7 @@ namespace MouthCare
 
 				DateTimePicker datePicker = new DateTimePicker();
 				datePicker.Format = DateTimePickerFormat.Short;
-				datePicker.Location = new Point(left + 2, top + 22);
+				datePicker.Location = new Point(left + 2, top + dateLabel.Top);
 				datePicker.Size = new Size(ColumnWidth - 4, 22);
 				datePicker.Tag = record;
 				datePicker.Value = record.Date;
@@ -127,7 +135,7 @@ namespace MouthCare
 
 				ComboBox stuffComboBox = new ComboBox();
 				stuffComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-				stuffComboBox.Location = new Point(left + 2, top + 48);
+				stuffComboBox.Location = new Point(left + 2, top + stuffLabel.Top);
 				stuffComboBox.Size = new Size(ColumnWidth - 4, 23);
 				MyApplication.SetStuffCombo(stuffComboBox, null);
 				MyApplication.SetStuffCode(stuffComboBox, record.StuffCode);
@@ -139,7 +147,7 @@ namespace MouthCare
 				{
 					checkBoxes[j] = new CheckBox();
 					checkBoxes[j].Checked = record.Check[j];
-					checkBoxes[j].Location = new Point(left + (ColumnWidth - 18) / 2, top + 77 + j * 26);
+					checkBoxes[j].Location = new Point(left + (ColumnWidth - 18) / 2, top + itemLabels[j].Top + (itemLabels[j].Height - 18) / 2);
 					checkBoxes[j].Size = new Size(18, 18);
 					checkBoxes[j].UseVisualStyleBackColor = true;
 					pnlVisit.Controls.Add(checkBoxes[j]);
