@@ -335,8 +335,9 @@ namespace MouthCare
 
 		private void printDocument_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			// Preview is allowed without a license number; only real printing is refused.
-			if (e.PrintAction != PrintAction.PrintToPreview && MyApplication.SystemSetting.LicenseNum == 0)
+			// Preview is allowed without a license number; only real printing is refused. Mono
+			// reports every job as PrintToFile, so a job run by the shown preview dialog counts too.
+			if (e.PrintAction != PrintAction.PrintToPreview && !printPreviewDialog.Visible && MyApplication.SystemSetting.LicenseNum == 0)
 			{
 				MessageBox.Show("印刷するには起動時にユーザー登録が必要です。", "印刷許可");
 				e.Cancel = true;
