@@ -336,8 +336,8 @@ namespace MouthCare
 		private void printDocument_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			// Preview is allowed without a license number; only real printing is refused. Mono
-			// reports every job as PrintToFile, so a job run by the shown preview dialog counts too.
-			if (e.PrintAction != PrintAction.PrintToPreview && !printPreviewDialog.Visible && MyApplication.SystemSetting.LicenseNum == 0)
+			// reports every job as PrintToFile, so a preview job of the shown preview dialog counts too.
+			if (e.PrintAction != PrintAction.PrintToPreview && !(printPreviewDialog.Visible && printDocument.PrintController.IsPreview) && MyApplication.SystemSetting.LicenseNum == 0)
 			{
 				MessageBox.Show("印刷するには起動時にユーザー登録が必要です。", "印刷許可");
 				e.Cancel = true;
