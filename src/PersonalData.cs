@@ -492,17 +492,7 @@ namespace MouthCare
 
 			try
 			{
-				docID = (string)bf.Deserialize(fs);
-				DocVersion = (int)bf.Deserialize(fs);
-
-				PersonCode = (int)bf.Deserialize(fs);
-				ArrangeNum = (int)bf.Deserialize(fs);
-				PersonName = (string)bf.Deserialize(fs);
-				FuriganaName = (string)bf.Deserialize(fs);
-				Sex = (int)bf.Deserialize(fs);
-				BirthDay = (DateTime)bf.Deserialize(fs);
-				HomeAddress = (string)bf.Deserialize(fs);
-				LifePlaceAddress = (string)bf.Deserialize(fs);
+				ReadOutlineValues(bf, fs);
 				DataUsage = (int)bf.Deserialize(fs);
 				Status = (int)bf.Deserialize(fs);
 				MakeDay = (DateTime)bf.Deserialize(fs);
@@ -720,6 +710,24 @@ namespace MouthCare
 		}
 
 		/// <summary>
+		/// ヘッダと概要（Save が先頭に書く値）を読込む
+		/// </summary>
+		private void ReadOutlineValues(BinaryFormatter bf, FileStream fs)
+		{
+			docID = (string)bf.Deserialize(fs);
+			DocVersion = (int)bf.Deserialize(fs);
+
+			PersonCode = (int)bf.Deserialize(fs);
+			ArrangeNum = (int)bf.Deserialize(fs);
+			PersonName = (string)bf.Deserialize(fs);
+			FuriganaName = (string)bf.Deserialize(fs);
+			Sex = (int)bf.Deserialize(fs);
+			BirthDay = (DateTime)bf.Deserialize(fs);
+			HomeAddress = (string)bf.Deserialize(fs);
+			LifePlaceAddress = (string)bf.Deserialize(fs);
+		}
+
+		/// <summary>
 		/// 一覧表示用に個人データファイルの先頭（概要）だけを読込む
 		/// </summary>
 		/// <param name="fileName">ファイル名（フルパス）</param>
@@ -734,17 +742,7 @@ namespace MouthCare
 
 			try
 			{
-				docID = (string)bf.Deserialize(fs);
-				DocVersion = (int)bf.Deserialize(fs);
-
-				PersonCode = (int)bf.Deserialize(fs);
-				ArrangeNum = (int)bf.Deserialize(fs);
-				PersonName = (string)bf.Deserialize(fs);
-				FuriganaName = (string)bf.Deserialize(fs);
-				Sex = (int)bf.Deserialize(fs);
-				BirthDay = (DateTime)bf.Deserialize(fs);
-				HomeAddress = (string)bf.Deserialize(fs);
-				LifePlaceAddress = (string)bf.Deserialize(fs);
+				ReadOutlineValues(bf, fs);
 			}
 			catch (SerializationException)
 			{
