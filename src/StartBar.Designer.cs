@@ -44,15 +44,15 @@ namespace MouthCare
 			this.lblUserName.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.lblUserName.Location = new System.Drawing.Point(8, 8);
 			this.lblUserName.Name = "lblUserName";
-			this.lblUserName.Size = new System.Drawing.Size(160, 56);
+			this.lblUserName.Size = new System.Drawing.Size(120, 56);
 			this.lblUserName.TabIndex = 0;
 			this.lblUserName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// btnGuidance
 			// 
-			this.btnGuidance.Location = new System.Drawing.Point(176, 8);
+			this.btnGuidance.Location = new System.Drawing.Point(136, 8);
 			this.btnGuidance.Name = "btnGuidance";
-			this.btnGuidance.Size = new System.Drawing.Size(92, 56);
+			this.btnGuidance.Size = new System.Drawing.Size(84, 56);
 			this.btnGuidance.TabIndex = 1;
 			this.btnGuidance.Text = "ガイダンス";
 			this.btnGuidance.UseVisualStyleBackColor = true;
@@ -60,9 +60,9 @@ namespace MouthCare
 			// 
 			// btnSearch
 			// 
-			this.btnSearch.Location = new System.Drawing.Point(272, 8);
+			this.btnSearch.Location = new System.Drawing.Point(224, 8);
 			this.btnSearch.Name = "btnSearch";
-			this.btnSearch.Size = new System.Drawing.Size(92, 56);
+			this.btnSearch.Size = new System.Drawing.Size(84, 56);
 			this.btnSearch.TabIndex = 2;
 			this.btnSearch.Text = "利用者検索";
 			this.btnSearch.UseVisualStyleBackColor = true;
@@ -70,9 +70,9 @@ namespace MouthCare
 			// 
 			// btnStructure
 			// 
-			this.btnStructure.Location = new System.Drawing.Point(368, 8);
+			this.btnStructure.Location = new System.Drawing.Point(312, 8);
 			this.btnStructure.Name = "btnStructure";
-			this.btnStructure.Size = new System.Drawing.Size(112, 56);
+			this.btnStructure.Size = new System.Drawing.Size(108, 56);
 			this.btnStructure.TabIndex = 3;
 			this.btnStructure.Text = "口腔衛生管理\r\n体制加算";
 			this.btnStructure.UseVisualStyleBackColor = true;
@@ -80,9 +80,9 @@ namespace MouthCare
 			// 
 			// btnSetting
 			// 
-			this.btnSetting.Location = new System.Drawing.Point(484, 8);
+			this.btnSetting.Location = new System.Drawing.Point(424, 8);
 			this.btnSetting.Name = "btnSetting";
-			this.btnSetting.Size = new System.Drawing.Size(92, 56);
+			this.btnSetting.Size = new System.Drawing.Size(84, 56);
 			this.btnSetting.TabIndex = 4;
 			this.btnSetting.Text = "設定";
 			this.btnSetting.UseVisualStyleBackColor = true;
@@ -90,9 +90,9 @@ namespace MouthCare
 			// 
 			// btnReport
 			// 
-			this.btnReport.Location = new System.Drawing.Point(580, 8);
+			this.btnReport.Location = new System.Drawing.Point(512, 8);
 			this.btnReport.Name = "btnReport";
-			this.btnReport.Size = new System.Drawing.Size(92, 56);
+			this.btnReport.Size = new System.Drawing.Size(84, 56);
 			this.btnReport.TabIndex = 5;
 			this.btnReport.Text = "資料印刷";
 			this.btnReport.UseVisualStyleBackColor = true;
@@ -100,9 +100,9 @@ namespace MouthCare
 			// 
 			// btnHelp
 			// 
-			this.btnHelp.Location = new System.Drawing.Point(676, 8);
+			this.btnHelp.Location = new System.Drawing.Point(600, 8);
 			this.btnHelp.Name = "btnHelp";
-			this.btnHelp.Size = new System.Drawing.Size(92, 56);
+			this.btnHelp.Size = new System.Drawing.Size(84, 56);
 			this.btnHelp.TabIndex = 6;
 			this.btnHelp.Text = "ヘルプ";
 			this.btnHelp.UseVisualStyleBackColor = true;
@@ -110,9 +110,9 @@ namespace MouthCare
 			// 
 			// btnClose
 			// 
-			this.btnClose.Location = new System.Drawing.Point(772, 8);
+			this.btnClose.Location = new System.Drawing.Point(688, 8);
 			this.btnClose.Name = "btnClose";
-			this.btnClose.Size = new System.Drawing.Size(92, 56);
+			this.btnClose.Size = new System.Drawing.Size(84, 56);
 			this.btnClose.TabIndex = 7;
 			this.btnClose.Text = "終了";
 			this.btnClose.UseVisualStyleBackColor = true;
