@@ -715,7 +715,8 @@ namespace MouthCare
 
 			newPerson = false;
 			this.newHistory = newHistory;
-			Modified = false;
+			// A new case is not on disk yet: Home saves it and lists it only when Modified is set.
+			Modified = newHistory;
 			return true;
 		}
 

@@ -94,6 +94,7 @@ namespace MouthCare.Tests
 			Assert.True(pd.Load(path, true, false));
 			Assert.Equal(3, pd.ArrangeNum);					// 2 is in use
 			Assert.True(pd.NewHistory);
+			Assert.True(pd.Modified);						// not on disk yet: Home saves and lists it
 			Assert.Equal(DateTime.Now.Date, pd.MakeDay);
 			Assert.Equal("山田 花子", pd.PersonName);			// 基本情報 kept
 			Assert.Equal("", pd.Wish);							// 追加情報 back to default
