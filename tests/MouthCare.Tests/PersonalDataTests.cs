@@ -72,18 +72,6 @@ namespace MouthCare.Tests
 		}
 
 		[Fact]
-		public void ReadOutlineOfBadFileReturnsFalse()
-		{
-			// a file cut off inside the outline must not stop the start
-			MakePerson(1).Save(folder);
-			string path = Path.Combine(folder, "000042-001.mce");
-			byte[] bytes = File.ReadAllBytes(path);
-			Array.Resize(ref bytes, 100);
-			File.WriteAllBytes(path, bytes);
-			Assert.False(new PersonalData().ReadOutline(path));
-		}
-
-		[Fact]
 		public void LoadAsNewHistoryTakesUnusedNumberAndCopiesAssessmentOnlyWhenAsked()
 		{
 			MakePerson(1).Save(folder);

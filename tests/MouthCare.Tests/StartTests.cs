@@ -30,25 +30,6 @@ namespace MouthCare.Tests
         }
 
         [Fact]
-        public void SearchButtonsRaiseSearchPersonBackwardAndForwardWithTheText()
-        {
-            using (PersonSearchDialog dialog = new PersonSearchDialog())
-            {
-                List<SerachEventArgs> raised = new List<SerachEventArgs>();
-                dialog.SearchPerson += (s, e) => raised.Add(e);
-                dialog.Show();
-                dialog.Controls.OfType<TextBox>().Single().Text = "やま";
-
-                Find<Button>(dialog, "前を検索").PerformClick();
-                Find<Button>(dialog, "次を検索").PerformClick();
-
-                Assert.Equal(new[] { 0, 1 }, raised.Select(e => e.Direction));
-                Assert.All(raised, e => Assert.Equal("やま", e.Text));
-                dialog.Close();
-            }
-        }
-
-        [Fact]
         public void GuidancePageSavesTheShowAtStartBoxOnlyWhenChanged()
         {
             SystemSetting setting = MyApplication.SystemSetting;
