@@ -1,34 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using MouthCare;
 using Xunit;
+using static MouthCare.Tests.PageDriver;
 
 namespace MouthCare.Tests
 {
     public class CareDataTests
     {
-        // Import shows a MessageBox for every name it cannot resolve, which would block the run,
-        // so it runs on a background thread and a hang fails the test instead.
-        private static CareData ImportShippedCatalogue()
-        {
-            CareData careData = new CareData();
-            bool imported = false;
-            Exception error = null;
-            Thread thread = new Thread(() =>
-            {
-                try { imported = careData.Import(); }
-                catch (Exception e) { error = e; }
-            });
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "Import is showing a message box: a name of the catalogue does not resolve");
-            Assert.Null(error);
-            Assert.True(imported);
-            return careData;
-        }
-
         [Fact]
         public void ShippedCatalogueMeetsWhatThePagesAndReportsIndex()
         {

@@ -1,9 +1,9 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using MouthCare;
 using Xunit;
+using static MouthCare.Tests.PageDriver;
 
 namespace MouthCare.Tests
 {
@@ -32,40 +32,6 @@ namespace MouthCare.Tests
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
 
-        private static T Open<T>(PersonalData pd) where T : InputPage, new()
-        {
-            T page = new T();
-            page.DataKind = 0;
-            page.Initialize(null);
-            page.SetPersonalData(pd);
-            return page;
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static T Field<T>(object page, string name)
-        {
-            return (T)page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private PersonalData SaveAndLoad(PersonalData pd)
-        {
-            pd.PersonCode = 12;
-            pd.ArrangeNum = 1;
-            Assert.True(pd.Save(folder));
-            PersonalData loaded = new PersonalData();
-            Assert.True(loaded.Load(Path.Combine(folder, pd.FileName), false, false));
-            return loaded;
-        }
-
         [Fact]
         public void Page17KeepsVisitsWithStaffItemsAndNotesInDateOrder()
         {
@@ -88,7 +54,7 @@ namespace MouthCare.Tests
             note.Text = "義歯の清掃";
             page.GetPersonalData(pd);
 
-            PersonalData loaded = SaveAndLoad(pd);
+            PersonalData loaded = SaveAndLoad(pd, folder);
             Assert.Equal(new DateTime(2024, 5, 1), loaded.RecordList17[0].Date);
             Assert.Equal(7, loaded.RecordList17[0].StuffCode);
             Assert.True(loaded.RecordList17[0].Check[3]);
@@ -123,7 +89,7 @@ namespace MouthCare.Tests
             Find<TextBoxEx>(page, "txtConductNote").Text = "むせが減った";
             page.GetPersonalData(pd);
 
-            PersonalData loaded = SaveAndLoad(pd);
+            PersonalData loaded = SaveAndLoad(pd, folder);
             Record18 early = loaded.RecordList18[0];
             Assert.Equal(DateTime.Today.AddDays(-14), early.Date);
             Assert.Equal(2, early.Hyoka[0][0]);
@@ -154,7 +120,7 @@ namespace MouthCare.Tests
             Find<TextBoxEx>(page, "txtEndBiko").Text = "現状維持ができています。";
             page.GetPersonalData(pd);
 
-            PersonalData loaded = SaveAndLoad(pd);
+            PersonalData loaded = SaveAndLoad(pd, folder);
             Assert.Equal(new DateTime(2024, 9, 30), loaded.ReportDay);
             Assert.Equal("さくら居宅介護支援事業所", loaded.Destination);
             Assert.Equal(7, loaded.StuffCode[2]);

@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using MouthCare;
 using Xunit;
+using static MouthCare.Tests.PageDriver;
 
 namespace MouthCare.Tests
 {
@@ -37,11 +38,6 @@ namespace MouthCare.Tests
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
 
-        static T Get<T>(Control page, string name) where T : Control
-        {
-            return (T)page.Controls.Find(name, true)[0];
-        }
-
         static T Open<T>(T page) where T : InputPage
         {
             page.DataKind = 0;
@@ -67,19 +63,19 @@ namespace MouthCare.Tests
         public void Page21KeepsTwoDatedHygienistPlans()
         {
             InputPage21 page = Open(new InputPage21());
-            DateTimePicker date = Get<DateTimePicker>(page, "makeDateTimePicker");
+            DateTimePicker date = Find<DateTimePicker>(page, "makeDateTimePicker");
             date.Value = Day2;
-            Get<TextBox>(page, "textBox5").Text = "注意事項";
+            Find<TextBox>(page, "textBox5").Text = "注意事項";
             date.Value = Day1;
-            ComboBox stuff = Get<ComboBox>(page, "stuffComboBox");
+            ComboBox stuff = Find<ComboBox>(page, "stuffComboBox");
             Assert.Equal(2, stuff.Items.Count);         // blank + the hygienist
             stuff.SelectedIndex = 1;
-            Assert.False(Get<DateTimePicker>(page, "agreeDateTimePicker").Enabled);
-            Get<CheckBox>(page, "agreeCheckBox").Checked = true;
-            Assert.True(Get<DateTimePicker>(page, "agreeDateTimePicker").Enabled);
-            Get<DateTimePicker>(page, "agreeDateTimePicker").Value = Day1.AddDays(3);
-            Get<NumericUpDown>(page, "frequencyNumericUpDown").Value = 4;
-            for (int i = 1; i <= 4; i++) Get<TextBox>(page, "textBox" + i).Text = "欄" + i;
+            Assert.False(Find<DateTimePicker>(page, "agreeDateTimePicker").Enabled);
+            Find<CheckBox>(page, "agreeCheckBox").Checked = true;
+            Assert.True(Find<DateTimePicker>(page, "agreeDateTimePicker").Enabled);
+            Find<DateTimePicker>(page, "agreeDateTimePicker").Value = Day1.AddDays(3);
+            Find<NumericUpDown>(page, "frequencyNumericUpDown").Value = 4;
+            for (int i = 1; i <= 4; i++) Find<TextBox>(page, "textBox" + i).Text = "欄" + i;
 
             List<Record21> list = LeaveSaveAndLoad(page).RecordList21;
             Assert.Equal(new[] { Day1, Day2 }, list.ConvertAll(r => r.MakeDate));
@@ -96,17 +92,17 @@ namespace MouthCare.Tests
         public void Page22KeepsTheDentistsGuidanceAndTheInformationProvision()
         {
             InputPage22 page = Open(new InputPage22());
-            DateTimePicker date = Get<DateTimePicker>(page, "leadDateTimePicker");
+            DateTimePicker date = Find<DateTimePicker>(page, "leadDateTimePicker");
             date.Value = Day1;
-            Get<ComboBox>(page, "stuffComboBox").SelectedIndex = 1;
-            Assert.False(Get<TextBox>(page, "provideDestTextBox").Enabled);
-            Get<CheckBox>(page, "provideCheckBox").Checked = true;
-            Assert.True(Get<TextBox>(page, "provideDestTextBox").Enabled && Get<TextBox>(page, "textBox4").Enabled);
-            Get<DateTimePicker>(page, "provideDateTimePicker").Value = Day1.AddDays(1);
-            Get<TextBox>(page, "provideDestTextBox").Text = "ケアプラン居宅";
-            for (int i = 1; i <= 4; i++) Get<TextBox>(page, "textBox" + i).Text = "欄" + i;
+            Find<ComboBox>(page, "stuffComboBox").SelectedIndex = 1;
+            Assert.False(Find<TextBox>(page, "provideDestTextBox").Enabled);
+            Find<CheckBox>(page, "provideCheckBox").Checked = true;
+            Assert.True(Find<TextBox>(page, "provideDestTextBox").Enabled && Find<TextBox>(page, "textBox4").Enabled);
+            Find<DateTimePicker>(page, "provideDateTimePicker").Value = Day1.AddDays(1);
+            Find<TextBox>(page, "provideDestTextBox").Text = "ケアプラン居宅";
+            for (int i = 1; i <= 4; i++) Find<TextBox>(page, "textBox" + i).Text = "欄" + i;
             date.Value = Day2;
-            Get<TextBox>(page, "textBox1").Text = "二回目";
+            Find<TextBox>(page, "textBox1").Text = "二回目";
 
             PersonalData loaded = LeaveSaveAndLoad(page);
             List<Record22> list = loaded.RecordList22;
@@ -122,11 +118,11 @@ namespace MouthCare.Tests
             // reopened: the latest record shows; picking the first gives the index MainForm reads ProvideFlag at
             MyApplication.PersonalData = loaded;
             page = Open(new InputPage22());
-            Assert.Equal("二回目", Get<TextBox>(page, "textBox1").Text);
+            Assert.Equal("二回目", Find<TextBox>(page, "textBox1").Text);
             Assert.Equal(1, page.GetRecordIndex());
-            Get<DateTimePicker>(page, "leadDateTimePicker").Value = Day1;
+            Find<DateTimePicker>(page, "leadDateTimePicker").Value = Day1;
             Assert.Equal(0, page.GetRecordIndex());
-            Assert.Equal("ケアプラン居宅", Get<TextBox>(page, "provideDestTextBox").Text);
+            Assert.Equal("ケアプラン居宅", Find<TextBox>(page, "provideDestTextBox").Text);
         }
 
         [Fact]
@@ -136,17 +132,17 @@ namespace MouthCare.Tests
             MyApplication.PersonalData.OralKaisu[0] = 6.5f;
             MyApplication.PersonalData.OralKaisu[2] = 7;
             InputPage35 page = Open(new InputPage35());
-            Assert.Equal("30秒に（3）回", Get<Label>(page, "engeKaisuLabel").Text);
-            Assert.Equal("パ（6.5）回/秒　タ（　　）回/秒　カ（7）回/秒", Get<Label>(page, "oralKaisuLabel").Text);
+            Assert.Equal("30秒に（3）回", Find<Label>(page, "engeKaisuLabel").Text);
+            Assert.Equal("パ（6.5）回/秒　タ（　　）回/秒　カ（7）回/秒", Find<Label>(page, "oralKaisuLabel").Text);
 
-            DateTimePicker date = Get<DateTimePicker>(page, "makeDateTimePicker");
+            DateTimePicker date = Find<DateTimePicker>(page, "makeDateTimePicker");
             date.Value = Day1;
-            Get<ComboBox>(page, "stuffComboBox").SelectedIndex = 1;
-            Get<CheckBox>(page, "firstCheckBox").Checked = true;
-            Get<DateTimePicker>(page, "firstDateTimePicker").Value = Day1.AddDays(-7);
-            for (int i = 1; i <= 5; i++) Get<TextBox>(page, "textBox" + i).Text = "欄" + i;
+            Find<ComboBox>(page, "stuffComboBox").SelectedIndex = 1;
+            Find<CheckBox>(page, "firstCheckBox").Checked = true;
+            Find<DateTimePicker>(page, "firstDateTimePicker").Value = Day1.AddDays(-7);
+            for (int i = 1; i <= 5; i++) Find<TextBox>(page, "textBox" + i).Text = "欄" + i;
             date.Value = Day2;
-            Get<TextBox>(page, "textBox5").Text = "脳梗塞後遺症";
+            Find<TextBox>(page, "textBox5").Text = "脳梗塞後遺症";
 
             List<Record35> list = LeaveSaveAndLoad(page).RecordList35;
             Assert.Equal(new[] { Day1, Day2 }, list.ConvertAll(r => r.MakeDate));
@@ -174,8 +170,8 @@ namespace MouthCare.Tests
             Open(page);
             Func<List<DateTime>> dates = () => number == 21 ? pd.RecordList21.ConvertAll(r => r.MakeDate) :
                 number == 22 ? pd.RecordList22.ConvertAll(r => r.LeadDate) : pd.RecordList35.ConvertAll(r => r.MakeDate);
-            DateTimePicker date = Get<DateTimePicker>(page, number == 22 ? "leadDateTimePicker" : "makeDateTimePicker");
-            TextBox text = Get<TextBox>(page, "textBox1");
+            DateTimePicker date = Find<DateTimePicker>(page, number == 22 ? "leadDateTimePicker" : "makeDateTimePicker");
+            TextBox text = Find<TextBox>(page, "textBox1");
             DateTime between = Day1.AddDays(10);
 
             // browsing dates without an edit adds nothing

@@ -4,10 +4,10 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using MouthCare;
 using Xunit;
+using static MouthCare.Tests.PageDriver;
 
 namespace MouthCare.Tests
 {
@@ -48,40 +48,6 @@ namespace MouthCare.Tests
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
 
-        private static T Open<T>(PersonalData pd) where T : InputPage, new()
-        {
-            T page = new T();
-            page.DataKind = 0;
-            page.Initialize(null);
-            page.SetPersonalData(pd);
-            return page;
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private PersonalData SaveAndLoad(PersonalData pd)
-        {
-            pd.PersonCode = 12;
-            pd.ArrangeNum = 1;
-            Assert.True(pd.Save(folder));
-            PersonalData loaded = new PersonalData();
-            Assert.True(loaded.Load(Path.Combine(folder, pd.FileName), false, false));
-            return loaded;
-        }
-
         // Prints the page's report as ShowPreview does: the record is the one the page shows.
         private static bool Preview(Report report, InputPage page)
         {
@@ -94,27 +60,14 @@ namespace MouthCare.Tests
             }
         }
 
-        // Import shows a MessageBox for a name it cannot resolve, so it runs where a hang fails.
-        private static CareData ImportCatalogue()
-        {
-            CareData careData = new CareData();
-            bool imported = false;
-            Thread thread = new Thread(() => imported = careData.Import());
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)));
-            Assert.True(imported);
-            return careData;
-        }
-
         [Fact]
         public void Page42ListsTheProblemsOfTheSurveyAndFollowsTheThresholdMode()
         {
-            MyApplication.CareData = ImportCatalogue();
+            MyApplication.CareData = ImportShippedCatalogue();
             PersonalData pd = new PersonalData();
             for (int i = 0; i < pd.AssessmentAnser.Length; i++)
                 pd.AssessmentAnser[i] = 2;
-            PersonalData loaded = SaveAndLoad(pd);
+            PersonalData loaded = SaveAndLoad(pd, folder);
 
             MyApplication.SystemSetting.ThresholdMode = 2;
             InputPage42 page = Open<InputPage42>(loaded);
@@ -191,7 +144,7 @@ namespace MouthCare.Tests
             page.GetPersonalData(pd);
             Assert.Equal(new DateTime(2024, 5, 1), Field<List<DateTimePicker>>(page, "datePickers")[0].Value);
 
-            PersonalData loaded = SaveAndLoad(pd);
+            PersonalData loaded = SaveAndLoad(pd, folder);
             Assert.Equal(new DateTime(2024, 5, 1), loaded.RecordList17[0].Date);
             Assert.Equal(7, loaded.RecordList17[0].StuffCode);
             Assert.True(loaded.RecordList17[0].Check[10]);
@@ -235,7 +188,7 @@ namespace MouthCare.Tests
             Assert.Equal(3, Find<ComboBox>(boxes[1], "cbxObservation1").SelectedIndex);
             page.GetPersonalData(pd);
 
-            PersonalData loaded = SaveAndLoad(pd);
+            PersonalData loaded = SaveAndLoad(pd, folder);
             Assert.Equal(DateTime.Today.AddDays(-14), loaded.RecordList71[0].ValueDate);
             Assert.Equal(50M, loaded.RecordList71[0].Weight);
             Assert.Equal(48M, loaded.RecordList71[1].Weight);
@@ -267,7 +220,7 @@ namespace MouthCare.Tests
             page.GetPersonalData(pd);
             Assert.Equal(0, page.GetRecordIndex());
 
-            PersonalData loaded = SaveAndLoad(pd);
+            PersonalData loaded = SaveAndLoad(pd, folder);
             Record72 team = Assert.Single(loaded.RecordList72);
             Assert.Equal("山田一郎\t山田内科\t000-1234", team.Member[0]);
             Assert.Equal("\t\t000-2222", team.Member[9]);
@@ -345,7 +298,7 @@ namespace MouthCare.Tests
             Find<TextBox>(page64, "txtIstNote").Text = "水分にトロミ";
             page64.GetPersonalData(pd);
 
-            PersonalData loaded = SaveAndLoad(pd);
+            PersonalData loaded = SaveAndLoad(pd, folder);
             Assert.Equal("口腔清掃の自立", loaded.AdSubject);
             Assert.Equal("食事形態の見直し", loaded.MtResponse);
             Assert.Equal("水分にトロミ", loaded.IstNote);

@@ -5,17 +5,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using MouthCare;
 using Xunit;
+using static MouthCare.Tests.PageDriver;
 
 namespace MouthCare.Tests
 {
     [Collection("MyApplication")]
     public class PlaqueVisitTests : IDisposable
     {
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         static void Call(object o, string name, params object[] args)
         {
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
@@ -46,15 +42,6 @@ namespace MouthCare.Tests
             pd.ArrangeNum = 1;
             MyApplication.PersonalData = pd;
             return pd;
-        }
-
-        static T Open<T>(PersonalData pd, int dataKind) where T : InputPage, new()
-        {
-            T page = new T();
-            page.DataKind = dataKind;
-            page.Initialize(null);
-            page.SetPersonalData(pd);
-            return page;
         }
 
         static PersonalData SaveAndLoad(PersonalData pd)
