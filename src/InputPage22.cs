@@ -58,9 +58,11 @@ namespace MouthCare {
                 recordList[recordListComboBox.SelectedIndex].LeadDate == leadDateTimePicker.Value) {
                 return;
             }
+            // The items were filled from recordList in order, so SelectedIndex indexes it; it is read
+            // before SaveControlsValue, which may insert the shown new record and shift the indices.
+            Record22 picked = recordList[recordListComboBox.SelectedIndex];
             SaveControlsValue();
-            // The items were filled from recordList in order, so SelectedIndex indexes it.
-            currentRecord = recordList[recordListComboBox.SelectedIndex];
+            currentRecord = picked;
             isNewRecord = false;
             SetControlsValue();
         }

@@ -163,9 +163,10 @@ namespace MouthCare
             // unsaved edits stay in the controls.
             if (recordListComboBox.SelectedIndex == -1 || recordList[recordListComboBox.SelectedIndex].LeadDate == leadDateTimePicker.Value) return;
 
+            Record23 picked = recordList[recordListComboBox.SelectedIndex];
             SaveControlsValue();
 
-            currentRecord = recordList[recordListComboBox.SelectedIndex];
+            currentRecord = picked;
             isNewRecord = false;
 
             SetControlsValue();

@@ -50,8 +50,9 @@ namespace MouthCare {
             if (recordList[recordListComboBox.SelectedIndex].CheckDate == checkDateTimePicker.Value) {
                 return;
             }
+            Record24 picked = recordList[recordListComboBox.SelectedIndex];
             SaveControlsValue();
-            currentRecord = recordList[recordListComboBox.SelectedIndex];
+            currentRecord = picked;
             isNewRecord = false;
             SetControlsValue();
         }

@@ -137,11 +137,12 @@ namespace MouthCare {
                 // 提供日が変わっていない
                 return;
             }
-            SaveControlsValue();
             // The combo items were filled from recordList in the same order, so SelectedIndex is
-            // also an index into recordList. This only holds while the list is unchanged between
-            // opening and closing the drop-down.
-            currentRecord = recordList[recordListComboBox.SelectedIndex];
+            // also an index into recordList. The pick is taken before SaveControlsValue, which may
+            // insert the shown new record and shift the indices.
+            Record34 picked = recordList[recordListComboBox.SelectedIndex];
+            SaveControlsValue();
+            currentRecord = picked;
             isNewRecord = false;
             SetControlsValue();
         }

@@ -115,8 +115,9 @@ namespace MouthCare
             if (recordListComboBox.SelectedIndex == -1 || mp.RecordList51[recordListComboBox.SelectedIndex].MakeDate == makeDateTimePicker.Value)
                 return;
 
+            Record51 picked = mp.RecordList51[recordListComboBox.SelectedIndex];
             SaveControlsValue();
-            currentRecord = mp.RecordList51[recordListComboBox.SelectedIndex];
+            currentRecord = picked;
             isNewRecord = false;
             SetControlsValue();
         }

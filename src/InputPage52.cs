@@ -106,8 +106,9 @@ namespace MouthCare
             if (recordListComboBox.SelectedIndex == -1 || mp.RecordList52[recordListComboBox.SelectedIndex].MakeDate == makeDateTimePicker.Value)
                 return;
 
+            Record52 picked = mp.RecordList52[recordListComboBox.SelectedIndex];
             SaveControlsValue();
-            currentRecord = mp.RecordList52[recordListComboBox.SelectedIndex];
+            currentRecord = picked;
             isNewRecord = false;
             SetControlsValue();
         }

@@ -96,8 +96,9 @@ namespace MouthCare
             if (recordListComboBox.SelectedIndex == -1 || personalData.RecordList72[recordListComboBox.SelectedIndex].MakeDate == makeDateTimePicker.Value)
                 return;
 
+            Record72 picked = personalData.RecordList72[recordListComboBox.SelectedIndex];
             SaveControlsValue();
-            currentRecord = personalData.RecordList72[recordListComboBox.SelectedIndex];
+            currentRecord = picked;
             isNewRecord = false;
             SetControlsValue();
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using MouthCare;
 using Xunit;
@@ -207,6 +208,30 @@ namespace MouthCare.Tests
             date.Value = Day1;
             Assert.Equal("a", text.Text);
             Assert.Equal(0, page.GetRecordIndex());
+        }
+
+        [Theory]
+        [MemberData(nameof(Pages))]
+        public void PickingFromTheListWhileANewRecordIsShownOpensThePickedRecord(int number)
+        {
+            InputPage page = number == 21 ? new InputPage21() : number == 22 ? (InputPage)new InputPage22() : new InputPage35();
+            Open(page);
+            DateTimePicker date = Get<DateTimePicker>(page, number == 22 ? "leadDateTimePicker" : "makeDateTimePicker");
+            TextBox text = Get<TextBox>(page, "textBox1");
+            date.Value = Day2;
+            text.Text = "b";
+            date.Value = Day1;
+            text.Text = "a";
+
+            // 一覧 lists Day2 alone; closing it on Day2 first inserts the edited Day1 record before it
+            ComboBox list = Get<ComboBox>(page, "recordListComboBox");
+            list.Items.Add(Day2.ToString("yyyy年MM月dd日"));
+            list.SelectedIndex = 0;
+            page.GetType().GetMethod("recordListComboBox_DropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(page, new object[] { list, EventArgs.Empty });
+            Assert.Equal(Day2, date.Value);
+            Assert.Equal("b", text.Text);
+            Assert.Equal(1, page.GetRecordIndex());
         }
     }
 }
