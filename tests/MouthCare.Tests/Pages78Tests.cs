@@ -212,15 +212,15 @@ namespace MouthCare.Tests
         {
             InputPage page = number == 21 ? new InputPage21() : number == 22 ? (InputPage)new InputPage22() : new InputPage35();
             Open(page);
-            DateTimePicker date = Get<DateTimePicker>(page, number == 22 ? "leadDateTimePicker" : "makeDateTimePicker");
-            TextBox text = Get<TextBox>(page, "textBox1");
+            DateTimePicker date = Find<DateTimePicker>(page, number == 22 ? "leadDateTimePicker" : "makeDateTimePicker");
+            TextBox text = Find<TextBox>(page, "textBox1");
             date.Value = Day2;
             text.Text = "b";
             date.Value = Day1;
             text.Text = "a";
 
             // 一覧 lists Day2 alone; closing it on Day2 first inserts the edited Day1 record before it
-            ComboBox list = Get<ComboBox>(page, "recordListComboBox");
+            ComboBox list = Find<ComboBox>(page, "recordListComboBox");
             list.Items.Add(Day2.ToString("yyyy年MM月dd日"));
             list.SelectedIndex = 0;
             page.GetType().GetMethod("recordListComboBox_DropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance)
