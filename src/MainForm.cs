@@ -392,9 +392,9 @@ namespace MouthCare
 			// ページ数があふれる帳票
 			if (report is Report24)
 			{
-				// Report24 prints five records per page: with 12 records, page 1 (5 < 12) and page
-				// 2 (10 < 12) ask for more, and page 3 (15 >= 12) ends the job.
-				if (curPageNumber * 5 < MyApplication.PersonalData.RecordList24.Count)
+				// Report24 prints six records per page: with 13 records, page 1 (6 < 13) and page
+				// 2 (12 < 13) ask for more, and page 3 (18 >= 13) ends the job.
+				if (curPageNumber * 6 < MyApplication.PersonalData.RecordList24.Count)
 					e.HasMorePages = true;
 			}
 			if (report is Report25)
@@ -483,7 +483,8 @@ namespace MouthCare
 			bool modified = pd.Modified;
 
 			// 保存先を完了チェックの前にしていたが、完了に関する印などを保存できないので最後へ
-			pd.Save(MyApplication.UserSetting.DataFolder);
+			if (! pd.Save(MyApplication.UserSetting.DataFolder))
+				return;
 
 			// 編集している場合のみ
 			if (modified)

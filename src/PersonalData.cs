@@ -763,6 +763,10 @@ namespace MouthCare
 		/// <param name="folderName">保存フォルダ</param>
 		public bool Save(string folderName)
 		{
+			// 破棄を選べる新規データ（個人コード・氏名・整理番号なし）は保存しない
+			if ((newPerson && (PersonCode == 0 || PersonName.Trim() == "")) || (newHistory && ArrangeNum == 0))
+				return false;
+
 			docID = "MCPD";	// 個人データ(＝MouthCare Personal Data)
 			DocVersion = 40;
 

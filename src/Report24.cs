@@ -59,7 +59,7 @@ namespace MouthCare {
                 // Index of the record printed in this slot on the current page. A slot with no
                 // matching record, or an index past the end of RecordList24, prints as an empty
                 // block.
-                int index0 = (curPageNumber - 1) * 5 + i0;
+                int index0 = (curPageNumber - 1) * 6 + i0;
                 Record24 record = printData && index0 < personalData.RecordList24.Count ? personalData.RecordList24[index0] : null;
                 if (record != null) {
                     string str = string.Format("{0:0000}年{1,2}月{2,2}日", record.CheckDate.Year, record.CheckDate.Month, record.CheckDate.Day);

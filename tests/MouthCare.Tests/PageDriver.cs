@@ -37,8 +37,12 @@ namespace MouthCare.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        // A new person is written only with the code, number and name that the basic page asks for.
         public static PersonalData SaveAndLoad(PersonalData pd, string folder)
         {
+            if (pd.PersonCode == 0) pd.PersonCode = 1;
+            if (pd.ArrangeNum == 0) pd.ArrangeNum = 1;
+            if (pd.PersonName == "") pd.PersonName = "山田 太郎";
             Assert.True(pd.Save(folder));
             PersonalData loaded = new PersonalData();
             Assert.True(loaded.Load(Path.Combine(folder, pd.FileName), false, false));

@@ -31,6 +31,7 @@ namespace MouthCare.Tests
             MyApplication.PersonalData = new PersonalData();
             MyApplication.PersonalData.PersonCode = 12;
             MyApplication.PersonalData.ArrangeNum = 1;
+            MyApplication.PersonalData.PersonName = "山田 太郎";
         }
 
         public void Dispose()

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -15,6 +17,11 @@ namespace MouthCare.Tests
         static void Call(object o, string name, params object[] args)
         {
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
         }
 
         readonly SystemSetting oldSetting = MyApplication.SystemSetting;
@@ -40,6 +47,7 @@ namespace MouthCare.Tests
             PersonalData pd = new PersonalData();
             pd.PersonCode = 4242;
             pd.ArrangeNum = 1;
+            pd.PersonName = "山田 太郎";
             MyApplication.PersonalData = pd;
             return pd;
         }
@@ -124,6 +132,58 @@ namespace MouthCare.Tests
             Assert.Same(early, pd.RecordList24[0]);
             Assert.Equal(2, early.PlaqueData[5].Plaque[0]);
             Assert.True(pd.Modified);
+        }
+
+        // The preview of the plaque record: MainForm's page handler called until it asks for no more
+        // pages. Check n has tooth n lost, so each check's block looks different.
+        static List<Bitmap> PreviewPlaqueChecks(params int[] checks)
+        {
+            PersonalData pd = NewPerson();
+            foreach (int n in checks) {
+                Record24 record = new Record24 { CheckDate = new DateTime(2024, 1, n) };
+                record.PlaqueData[n].Lost = true;
+                pd.RecordList24.Add(record);
+            }
+            MainForm form = new MainForm();
+            Report24 report = new Report24(MyApplication.SystemSetting, MyApplication.CareData, pd);
+            // as printDocument_BeginPrint leaves them for a preview of the data
+            Set(form, "report", report);
+            Set(form, "orgReport", report);
+            Set(form, "curPageNumber", 1);
+            Set(form, "printData", true);
+            List<Bitmap> pages = new List<Bitmap>();
+            for (bool more = true; more && pages.Count < 4; ) {
+                Bitmap page = new Bitmap(794, 1123);
+                using (Graphics g = Graphics.FromImage(page)) {
+                    g.Clear(Color.White);
+                    PrintPageEventArgs e = new PrintPageEventArgs(g, new Rectangle(0, 0, 794, 1123), new Rectangle(0, 0, 794, 1123), null);
+                    Call(form, "printDocument_PrintPage", null, e);
+                    more = e.HasMorePages;
+                }
+                pages.Add(page);
+            }
+            form.Dispose();
+            return pages;
+        }
+
+        static bool SamePixels(Bitmap a, Bitmap b)
+        {
+            for (int y = 0; y < a.Height; y++)
+                for (int x = 0; x < a.Width; x++)
+                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) return false;
+            return true;
+        }
+
+        [Fact]
+        public void ThePlaqueRecordPrintsSixChecksAPageEachOnce()
+        {
+            Assert.Single(PreviewPlaqueChecks(1, 2, 3, 4, 5, 6));
+
+            List<Bitmap> pages = PreviewPlaqueChecks(1, 2, 3, 4, 5, 6, 7);
+            Assert.Equal(2, pages.Count);
+            // page 2 holds the 7th check alone, drawn as the first block of a page
+            Assert.True(SamePixels(PreviewPlaqueChecks(7)[0], pages[1]));
+            Assert.False(SamePixels(PreviewPlaqueChecks(6)[0], pages[1]));
         }
 
         [Fact]

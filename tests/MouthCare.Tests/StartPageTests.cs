@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MouthCare;
 using Xunit;
+using static MouthCare.Tests.PageDriver;
 
 namespace MouthCare.Tests
 {
@@ -152,6 +153,34 @@ namespace MouthCare.Tests
             Assert.Single(List(page, "lsvPerson").Items);
             Assert.Equal(2, List(page, "lsvHistory").Items.Count);
             Assert.Equal(new[] { "000001-001.mce", "000001-002.mce" }, MyApplication.Persons[0].FileNames);
+        }
+
+        [Fact]
+        public void HomeWritesAndListsANewPersonOnlyWithACodeAndAName()
+        {
+            Save(1, 1, "山田 太郎", "やまだ たろう");
+            MainForm form = new MainForm();
+            StartPage page = Field<StartPage>(form, "startPage");
+            page.Initialize(form);
+            ListView persons = List(page, "lsvPerson");
+
+            // 新規個人登録 (MainForm.LoadPersonalData), the basic page filled in, then ホーム and,
+            // for a missing name or code, はい to 「…データを破棄しますか？」
+            foreach (var (code, name) in new[] { (2, " "), (0, "鈴木 花子") }) {
+                form.LoadPersonalData(null, true, false, true, 2, 0);
+                MyApplication.PersonalData.PersonCode = code;
+                MyApplication.PersonalData.PersonName = name;
+                MyApplication.PersonalData.Modified = true;
+                form.SavePersonalData();
+                Assert.Equal(new[] { "000001-001.mce" }, Directory.GetFiles(folder).Select(Path.GetFileName).ToArray());
+                Assert.Single(persons.Items);
+            }
+
+            MyApplication.PersonalData.PersonCode = 2;
+            form.SavePersonalData();
+            Assert.True(File.Exists(Path.Combine(folder, "000002-001.mce")));
+            Assert.Equal(new[] { "000001", "000002" }, Column(persons, 0));
+            form.Dispose();
         }
 
         [Fact]
