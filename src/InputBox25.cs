@@ -201,18 +201,18 @@ namespace MouthCare
 			MyApplication.SaveDateTimeValue( ref update, ref record.LeadDate, this.leadDateTimePicker.Value );
 			// The "0" prefix turns an empty box into "0", so a blank time is saved as 0. The key
 			// filter allows only digits and MaxLength is 2, so the value stays within 0–99 and
-			// fits a byte.
-			MyApplication.SaveByteValue( ref update, ref record.BeginLeadHour, Convert.ToByte( "0" + this.beginLeadHourTextBox.Text ) );
-			MyApplication.SaveByteValue( ref update, ref record.BeginLeadMinute, Convert.ToByte( "0" + this.beginLeadMinuteTextBox.Text ) );
-			MyApplication.SaveByteValue( ref update, ref record.EndLeadHour, Convert.ToByte( "0" + this.endLeadHourTextBox.Text ) );
-			MyApplication.SaveByteValue( ref update, ref record.EndLeadMinute, Convert.ToByte( "0" + this.endLeadMinuteTextBox.Text ) );
+			// fits a byte. Pasted text that is not a number keeps the stored value.
+			MyApplication.SaveByteValue( ref update, ref record.BeginLeadHour, MyApplication.ParseByteOrCurrent( "0" + this.beginLeadHourTextBox.Text, record.BeginLeadHour ) );
+			MyApplication.SaveByteValue( ref update, ref record.BeginLeadMinute, MyApplication.ParseByteOrCurrent( "0" + this.beginLeadMinuteTextBox.Text, record.BeginLeadMinute ) );
+			MyApplication.SaveByteValue( ref update, ref record.EndLeadHour, MyApplication.ParseByteOrCurrent( "0" + this.endLeadHourTextBox.Text, record.EndLeadHour ) );
+			MyApplication.SaveByteValue( ref update, ref record.EndLeadMinute, MyApplication.ParseByteOrCurrent( "0" + this.endLeadMinuteTextBox.Text, record.EndLeadMinute ) );
 			MyApplication.SaveStuffCode( ref update, ref record.StuffCode1, this.stuffComboBox1 );
 
 			// 口腔検査
-			MyApplication.SaveByteValue( ref update, ref record.BeginExamHour, Convert.ToByte( "0" + this.beginExamHourTextBox.Text ) );
-			MyApplication.SaveByteValue( ref update, ref record.BeginExamMinute, Convert.ToByte( "0" + this.beginExamMinuteTextBox.Text ) );
-			MyApplication.SaveByteValue( ref update, ref record.EndExamHour, Convert.ToByte( "0" + this.endExamHourTextBox.Text ) );
-			MyApplication.SaveByteValue( ref update, ref record.EndExamMinute, Convert.ToByte( "0" + this.endExamMinuteTextBox.Text ) );
+			MyApplication.SaveByteValue( ref update, ref record.BeginExamHour, MyApplication.ParseByteOrCurrent( "0" + this.beginExamHourTextBox.Text, record.BeginExamHour ) );
+			MyApplication.SaveByteValue( ref update, ref record.BeginExamMinute, MyApplication.ParseByteOrCurrent( "0" + this.beginExamMinuteTextBox.Text, record.BeginExamMinute ) );
+			MyApplication.SaveByteValue( ref update, ref record.EndExamHour, MyApplication.ParseByteOrCurrent( "0" + this.endExamHourTextBox.Text, record.EndExamHour ) );
+			MyApplication.SaveByteValue( ref update, ref record.EndExamMinute, MyApplication.ParseByteOrCurrent( "0" + this.endExamMinuteTextBox.Text, record.EndExamMinute ) );
 			MyApplication.SaveStuffCode( ref update, ref record.StuffCode2, this.stuffComboBox2 );
 
 			// プラークスコア

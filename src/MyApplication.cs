@@ -84,6 +84,10 @@ namespace MouthCare {
                 modified = true;
             }
         }
+        public static Byte ParseByteOrCurrent(string text, Byte current) {
+            Byte value;
+            return Byte.TryParse(text, out value) ? value : current;
+        }
         public static void SaveDecimalValue(ref bool modified, ref Decimal dest, Decimal source) {
             if (source != dest) {
                 dest = source;
