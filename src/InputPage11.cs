@@ -161,7 +161,7 @@ namespace MouthCare
 			if (checkoff || txtPersonCode.ReadOnly) return;
 
 			//データの存在を確認する
-			int personCode = Convert.ToInt32("0" + txtPersonCode.Text);
+			int personCode = MyApplication.ToIntValue(txtPersonCode.Text);
 			// A person number of 0 means the box is empty, so no lookup is done. Focus returns to
 			// the box, but leaving it is not blocked.
 			if (personCode != 0 && MyApplication.IsExistPersonCode(personCode))
@@ -180,8 +180,8 @@ namespace MouthCare
 			if (checkoff || txtArrangeNum.ReadOnly) return;
 
 			//データの存在を確認する
-			int personCode = Convert.ToInt32("0" + txtPersonCode.Text);
-			int arrangeNum = Convert.ToInt32("0" + txtArrangeNum.Text);
+			int personCode = MyApplication.ToIntValue(txtPersonCode.Text);
+			int arrangeNum = MyApplication.ToIntValue(txtArrangeNum.Text);
 			// The case number is checked together with the person number, so both must be non-zero
 			// before the lookup runs.
 			if (personCode != 0 && arrangeNum != 0 && MyApplication.IsExistArrangeNum(personCode, arrangeNum))
@@ -548,10 +548,10 @@ namespace MouthCare
 		public override void GetPersonalData(PersonalData personalData)
 		{
 			// A "0" is put in front of the text so that an empty box converts to 0 instead of
-			// throwing. TextBox_KeyPress blocks typed non-digits, but pasted text can still reach
-			// Convert.ToInt32.
-			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.PersonCode, Convert.ToInt32("0" + txtPersonCode.Text));
-			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.ArrangeNum, Convert.ToInt32("0" + txtArrangeNum.Text));
+			// throwing. TextBox_KeyPress blocks typed non-digits, and pasted text that is not a
+			// number converts to 0.
+			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.PersonCode, MyApplication.ToIntValue(txtPersonCode.Text));
+			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.ArrangeNum, MyApplication.ToIntValue(txtArrangeNum.Text));
 			MyApplication.SaveDateTimeValue(ref personalData.Modified, ref personalData.MakeDay, dtpMakeDay.Value);
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.PersonName, txtPersonName.Text);
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.FuriganaName, txtFuriganaName.Text);
@@ -562,14 +562,14 @@ namespace MouthCare
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.SyozokuID, txtSyozokuID.Text);
 
 			//自宅
-			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.HomeZipCode, Convert.ToInt32("0" + txtHomeZipCode.Text));
+			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.HomeZipCode, MyApplication.ToIntValue(txtHomeZipCode.Text));
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.HomeAddress, txtHomeAddress.Text);
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.HomeTelnum, txtHomeTelnum.Text);
 
 			//生活場所
 			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.LifePlaceKind, cbxLifePlaceKind.SelectedIndex);
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.LifePlaceName, txtLifePlaceName.Text);
-			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.LifePlaceZipCode, Convert.ToInt32("0" + txtLifePlaceZipCode.Text));
+			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.LifePlaceZipCode, MyApplication.ToIntValue(txtLifePlaceZipCode.Text));
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.LifePlaceAddress, txtLifePlaceAddress.Text);
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.LifePlaceTelnum, txtLifePlaceTelnum.Text);
 

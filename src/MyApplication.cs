@@ -88,6 +88,14 @@ namespace MouthCare {
             Byte value;
             return Byte.TryParse(text, out value) ? value : current;
         }
+        /// <summary>
+        /// 数値テキストを整数に変換する（変換できない時は0）
+        /// </summary>
+        public static int ToIntValue(string text) {
+            int value;
+            int.TryParse("0" + text, out value);
+            return value;
+        }
         public static void SaveDecimalValue(ref bool modified, ref Decimal dest, Decimal source) {
             if (source != dest) {
                 dest = source;
