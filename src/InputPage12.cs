@@ -23,7 +23,7 @@ namespace MouthCare {
         private MouthCare.MouthStateControl mouthStateControl;
         private CheckBox[,] chkMouthJyokyo = new CheckBox[4, 4];
 
-        private CheckBox[] chkMouseEisei = new CheckBox[2];
+        private CheckBox[] chkMouseEisei = new CheckBox[3];
 
         private CheckBox[][] chkGisi = new CheckBox[2][];
 
@@ -116,6 +116,7 @@ namespace MouthCare {
 
             chkMouseEisei[0] = chkMouseEisei1;
             chkMouseEisei[1] = chkMouseEisei2;
+            chkMouseEisei[2] = chkMouseEisei3;
 
             chkGisi[0][0] = chkGisi11;
             chkGisi[0][1] = chkGisi12;
@@ -624,7 +625,7 @@ namespace MouthCare {
                 MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.SigaState[i], mouthStateControl.SigaState[i]);
                 MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.SisyuState[i], mouthStateControl.SisyuState[i]);
             }
-            MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.MouthJyokyoBiko, mouthStateControl.Biko);
+            MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.MouthJyokyoBiko, mouthStateButton.Text.Contains("簡易") ? mouthStateControl.Biko : txtMouthJyokyo.Text);
 
             MyApplication.SaveSingleSelectValue(ref personalData.Modified, ref personalData.MouseEisei, chkMouseEisei);
             for (int i = 0; i < 2; i++) {
@@ -668,7 +669,7 @@ namespace MouthCare {
                     personalData.Modified = true;
                 }
             }
-            personalData.AssessmentNote = txtAssessmentNote.Text;
+            MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.AssessmentNote, txtAssessmentNote.Text);
 
             // The last six answer slots are derived scores, not user answers. They are cleared and
             // recomputed on every save.
@@ -750,14 +751,19 @@ namespace MouthCare {
         }
 
         /// <summary>
-        /// Same blank rule as TextToInt. Parsing follows the current culture's decimal separator.
+        /// Same blank rule as TextToInt; text that cannot be parsed also gives -1. Parsing follows
+        /// the current culture's decimal separator.
         /// </summary>
         private float TextToFloat(String text) {
             if (text.Trim() == "") {
                 return -1;
             }
 
-            return (float) Convert.ToDouble(text);
+            double value;
+            if (!double.TryParse(text, out value)) {
+                return -1;
+            }
+            return (float) value;
         }
 
         protected override void Dispose(bool disposing) {
@@ -3190,6 +3196,7 @@ namespace MouthCare {
             this.chkMouseEisei3.Size = new System.Drawing.Size(56, 19);
             this.chkMouseEisei3.TabIndex = 14;
             this.chkMouseEisei3.Text = "不良";
+            this.chkMouseEisei3.CheckedChanged += new System.EventHandler(this.SingleSelect_CheckedChanged);
             // 
             // chkMouseEisei2
             // 
