@@ -169,9 +169,9 @@ namespace MouthCare {
       lblMessage3.Text = "　　「詳細調査」に未入力項目がある場合、分析精度は低下します。";
       lblMessage3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 
-      // planBoxes[j - 1] is the box for the lowest trouble index, which ends up topmost; j equals
-      // n here and is at least 1 because of the early return.
-      Size = new System.Drawing.Size(616, planBoxes[j - 1].Bottom + 8);
+      // planBoxes[0] is the box for the highest trouble index, which ends up at the bottom; n is
+      // at least 1 here because of the early return.
+      Size = new System.Drawing.Size(616, planBoxes[0].Bottom + 8);
       SetTergetColor();
       ResumeLayout(true);
     }
