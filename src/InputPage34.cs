@@ -158,6 +158,7 @@ namespace MouthCare {
             // reset.
             if (!isNewRecord) {
                 recordList.Remove(currentRecord);
+                MyApplication.PersonalData.Modified = true;
             }
             // The fresh record keeps Record34's default MakeDate rather than the deleted record's
             // date, and SetControlsValue then moves the picker to that default.
