@@ -250,7 +250,7 @@ namespace MouthCare
         {
             bool isModified = false;
             string stuffName = stuffComboBox1.Visible ? stuffComboBox1.Text : stuffComboBox2.Visible ? stuffComboBox2.Text : stuffComboBox3.Text;
-            if (MyApplication.GetStuffWithName(currentRecord.StuffName, false) == null)
+            if (MyApplication.GetStuffWithName(stuffName, false) == null)
             {
                 if (chkStuffKind1.Checked)
                     stuffName = "*" + stuffName;
