@@ -104,9 +104,8 @@ namespace MouthCare
 		{
 			dtpIstDate.Value = personalData.IstDate;
 			cbxInstitution.Text = personalData.IstInstitution;
-			// The stored kind must be 0 or 1, or -1 for none; any other value makes the
-			// SelectedIndex setter throw.
-			cbxDoctorKind.SelectedIndex = personalData.IstDoctorKind;
+			// A stored kind outside the list, such as 255 for none, selects nothing.
+			cbxDoctorKind.SelectedIndex = personalData.IstDoctorKind < cbxDoctorKind.Items.Count ? personalData.IstDoctorKind : -1;
 			cbxDoctor.Text = personalData.IstDoctor;
 			chkTestItem1.Checked = personalData.IstTestItem[0];
 			chkTestItem2.Checked = personalData.IstTestItem[1];
@@ -121,7 +120,7 @@ namespace MouthCare
 
 				dtpIstDates[i].Value = record64.IstDate;
 				cbxInstitutions[i].Text = record64.IstInstitution;
-				cbxDoctorKinds[i].SelectedIndex = record64.IstDoctorKind;
+				cbxDoctorKinds[i].SelectedIndex = record64.IstDoctorKind < cbxDoctorKinds[i].Items.Count ? record64.IstDoctorKind : -1;
 				cbxDoctors[i].Text = record64.IstDoctor;
 				txtIstNotes[i].Text = record64.IstNote;
 			}
@@ -133,8 +132,8 @@ namespace MouthCare
 
 			MyApplication.SaveDateTimeValue(ref modified, ref personalData.IstDate, dtpIstDate.Value);
 			MyApplication.SaveStringValue(ref modified, ref personalData.IstInstitution, this.cbxInstitution.Text);
-			// The cast to byte assumes a selection; SelectedIndex is -1 when nothing is chosen,
-			// and the unchecked cast stores that as 255.
+			// SelectedIndex is -1 when nothing is chosen, and the unchecked cast stores that as
+			// 255, which SetPersonalData reads back as no selection.
 			MyApplication.SaveByteValue(ref modified, ref personalData.IstDoctorKind, (byte)this.cbxDoctorKind.SelectedIndex);
 			MyApplication.SaveStringValue(ref modified, ref personalData.IstDoctor, this.cbxDoctor.Text);
 			MyApplication.SaveBoolValue(ref modified, ref personalData.IstTestItem[0], this.chkTestItem1.Checked);
