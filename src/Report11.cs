@@ -55,11 +55,12 @@ namespace MouthCare
                 DrawStringEven(personalData.PersonName + MyApplication.SystemSetting.Keisyo, fontM14, blackBrush, new RectangleF(14, y + 4, 41, 8), StringAlignment.Center);
                 g.DrawString(personalData.Sex == 0 ? "男" : "女", fontM9, blackBrush, new RectangleF(71, y, 12, 12), centerMidAlign);
                 g.DrawString(WarekiString(personalData.BirthDay, 3), fontM9, blackBrush, new RectangleF(101, y, 63, 12), centerMidAlign);
-                // The age is counted in whole years at the plan date and drops by one only when
-                // the plan month is earlier than the birth month. For example, born 1940-05 with a
+                // The age is counted in whole years at the plan date and drops by one when the
+                // plan date falls before the birthday in that year. For example, born 1940-05 with a
                 // plan in 2020-03 gives 2020 - 1940 - 1 = 79.
                 iwork = personalData.PlanDay.Year - personalData.BirthDay.Year;
-                if (personalData.PlanDay.Month < personalData.BirthDay.Month)
+                if (personalData.PlanDay.Month < personalData.BirthDay.Month
+                    || (personalData.PlanDay.Month == personalData.BirthDay.Month && personalData.PlanDay.Day < personalData.BirthDay.Day))
                     --iwork;
                 g.DrawString(iwork.ToString(), fontM9, blackBrush, new RectangleF(166, y, 9, 12), rightMidAlign);
             }
