@@ -65,7 +65,7 @@ namespace MouthCare
             int n = 0;
             for (int i = 0; i < personalData.TroubleEvaluations.Length; i++)
             {
-                if (personalData.TroubleEvaluations[i].meanPoint >= GetThreshold(careData.Troubles[i]))
+                if (personalData.TroubleEvaluations[i].meanPoint >= GetThreshold(careData.Troubles[personalData.TroubleEvaluations[i].troubleIndex]))
                 {
                     Trouble trouble = careData.Troubles[personalData.TroubleEvaluations[i].troubleIndex];
                     // Checks for overflow before starting a problem, so a name is never drawn
