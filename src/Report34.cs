@@ -438,7 +438,7 @@ namespace MouthCare
                     {
                         if( personalData.RecordList24[ n ].CheckDate <= record34.MakeDate )
                         {
-                            plaque = MyApplication.PersonalData.RecordList24[n].PlaqueData;
+                            plaque = personalData.RecordList24[n].PlaqueData;
                             break;
                         }
                     }
