@@ -75,8 +75,8 @@ namespace MouthCare
             g.DrawString("反復唾液嚥下テスト(RSST)", fontMG12, blackBrush, new RectangleF(1, pos, 178, 6), leftMidAlign);
             g.DrawString("30秒に（\u3000 \u3000）回", fontMG10, blackBrush, new RectangleF(75, pos + 6, 35, 6), centerMidAlign);
             // A negative count means no measurement, which leaves the parentheses blank. This
-            // value is printed even when printData is false.
-            if (personalData.EngeKaisu >= 0)
+            // value is printed only when printData is set.
+            if (printData && personalData.EngeKaisu >= 0)
             {
                 g.DrawString(personalData.EngeKaisu.ToString("0"), fontM10, blackBrush, new RectangleF(75, pos + 6, 27, 6), rightMidAlign);
             }
