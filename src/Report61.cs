@@ -77,10 +77,11 @@ namespace MouthCare
                 DrawStringEven(personalData.PersonName + MyApplication.SystemSetting.Keisyo, fontM14, blackBrush, new RectangleF(14, curY + 4, 41, 8), StringAlignment.Center);
                 g.DrawString(personalData.Sex == 0 ? "男" : "女", fontM9, blackBrush, new RectangleF(71, curY, 12, 12), centerMidAlign);
                 g.DrawString(WarekiString(personalData.BirthDay, 3), fontM9, blackBrush, new RectangleF(101, curY, 63, 12), centerMidAlign);
-                // Only the month is compared, never the day. Born 20 May 1940 with a plan day of
-                // 10 May 2020 gives 80, although that birthday has not yet passed.
+                // The month is compared, and then the day. Born 20 May 1940 with a plan day of
+                // 10 May 2020 gives 79, because that birthday has not yet passed.
                 age = personalData.PlanDay.Year - personalData.BirthDay.Year;
-                if (personalData.PlanDay.Month < personalData.BirthDay.Month)
+                if (personalData.PlanDay.Month < personalData.BirthDay.Month
+                    || (personalData.PlanDay.Month == personalData.BirthDay.Month && personalData.PlanDay.Day < personalData.BirthDay.Day))
                 {
                     age--;
                 }
