@@ -313,7 +313,7 @@ namespace MouthCare {
 						g.DrawString(stuff1.Name, fontM9, blackBrush, new RectangleF(53, yy, 40, 4), leftMidAlign);
 					}
 				}
-				g.DrawString(personalData.MtConfAdvice, fontM9, blackBrush, new RectangleF(82, y + 28, 120, 20), leftTopAlign);
+				g.DrawString(personalData.MtConfAdvice, fontM9, blackBrush, new RectangleF(82, y + 28, printWidth - 82, 20), leftTopAlign);
 				for (int i = 0; i < 5; i++) {
 					float yy = y + 48 + i * 4;
 					g.DrawString(personalData.MtPlan[i], fontMG9, blackBrush, new RectangleF(115, yy, 100, 4), leftMidAlign);
