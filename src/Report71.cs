@@ -357,9 +357,9 @@ namespace MouthCare {
 				}
 			}
 
-			// Goes down 3 × 27 + 4 = 85 mm from the top of the notes block, which places the
-			// user's address and name 58 mm below its bottom edge.
-			top=top+3*height+4;
+			// Goes down 27 + 4 = 31 mm from the top of the notes block, which places the
+			// user's address and name 4 mm below its bottom edge.
+			top=top+height+4;
 			g.DrawString(setting.UserAddress+" "+setting.UserName,fontMG12,blackBrush,new RectangleF(0,top,printWidth,6),centerMidAlign);
 
 			// A further page is asked for only when printing data and records remain past this
