@@ -153,7 +153,7 @@ namespace MouthCare
 															   waterTextBox6, waterTextBox7, waterTextBox8, waterTextBox9, waterTextBox10};
 
 			userNameTextBox.Text = MyApplication.SystemSetting.UserName;
-			userZipCodeTextBox.Text = MyApplication.SystemSetting.UserZipCode.ToString("#");
+			userZipCodeTextBox.Text = (MyApplication.SystemSetting.UserZipCode == 0) ? "" : MyApplication.SystemSetting.UserZipCode.ToString("0000000");
 			userAddressTextBox.Text = MyApplication.SystemSetting.UserAddress;
 			userTelnumTextBox.Text = MyApplication.SystemSetting.UserTelnum;
 			userFaxnumTextBox.Text = MyApplication.SystemSetting.UserFaxnum;
