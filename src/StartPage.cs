@@ -42,16 +42,14 @@ namespace MouthCare
 
     private void newPersonMenuItem_Click(object sender, EventArgs e)
     {
-      // The new code is one past the code of the last row in the list. This relies on the list
-      // being in PersonCode order; after a column-click sort the last row may hold a different
-      // code. An empty list starts at 1.
+      // The new code is one past the greatest code in MyApplication.Persons, which is kept in
+      // PersonCode order whatever order the list is displayed in. An empty list starts at 1.
       int personCode = 1;
 
-      if (lsvPerson.Items.Count > 0)
+      if (MyApplication.Persons.Count > 0)
       {
-        // Same rule as in ShowGuidance: last row's PersonCode plus one.
-        ListViewItem viewItem = lsvPerson.Items[lsvPerson.Items.Count - 1];
-        personCode = ((Person)viewItem.Tag).PersonCode + 1;
+        // Same rule as in ShowGuidance: last Persons entry's PersonCode plus one.
+        personCode = MyApplication.Persons[MyApplication.Persons.Count - 1].PersonCode + 1;
       }
 
       mainForm.LoadPersonalData(null, true, false, true, personCode, 1);
@@ -75,17 +73,19 @@ namespace MouthCare
 
         FileInfo info;
         // Each person's case files are removed one by one. If any delete throws, the method
-        // returns at once, so files already deleted are gone while the row and the Persons entry
-        // remain.
-        foreach (String s in person.FileNames)
+        // reports it and returns, keeping the row and the Persons entry with the remaining files.
+        foreach (String s in new List<String>(person.FileNames))
         {
           info = new FileInfo(Path.Combine(MyApplication.UserSetting.DataFolder, s));
           try
           {
             info.Delete();
+            person.FileNames.Remove(s);
           }
           catch (Exception)
           {
+            MessageBox.Show("データを削除できませんでした", "削除エラー");
+            ShowHistoryList(viewItems[0]);
             return;
           }
         }
@@ -226,10 +226,9 @@ namespace MouthCare
           // The same next-code rule as newPersonMenuItem_Click, so both entry points number new
           // people alike.
           int personCode = 1;
-          if (lsvPerson.Items.Count > 0)
+          if (MyApplication.Persons.Count > 0)
           {
-            ListViewItem viewItem = lsvPerson.Items[lsvPerson.Items.Count - 1];
-            personCode = ((Person)viewItem.Tag).PersonCode + 1;
+            personCode = MyApplication.Persons[MyApplication.Persons.Count - 1].PersonCode + 1;
           }
 
           mainForm.LoadPersonalData(null, true, false, true, personCode, guidanceDialog.DataUsage);

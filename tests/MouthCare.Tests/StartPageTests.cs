@@ -184,6 +184,28 @@ namespace MouthCare.Tests
         }
 
         [Fact]
+        public void ANewPersonTakesTheNextFreeCodeWhateverTheListIsSortedBy()
+        {
+            Save(1, 1, "和田 一郎", "わだ いちろう");
+            Save(2, 1, "青木 次郎", "あおき じろう");
+            MainForm form = new MainForm();
+            StartPage page = Field<StartPage>(form, "startPage");
+            page.Initialize(form);
+            host.Controls.Add(page);   // shown, so that the list sorts
+            host.Show();
+            ListView persons = List(page, "lsvPerson");
+
+            // sorted by ふりがな, the last row holds code 1
+            typeof(StartPage).GetMethod("lsvPerson_ColumnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(page, new object[] { persons, new ColumnClickEventArgs(1) });
+            Assert.Equal(new[] { "000002", "000001" }, Column(persons, 0));
+
+            Field<ToolStripMenuItem>(page, "newPersonMenuItem").PerformClick();
+            Assert.Equal(3, MyApplication.PersonalData.PersonCode);
+            form.Dispose();
+        }
+
+        [Fact]
         public void AnUnreadableMceFileDoesNotStopTheList()
         {
             Save(1, 1, "山田 太郎", "やまだ たろう");
