@@ -1010,6 +1010,7 @@ namespace MouthCare
             }
             // New names go in front, so the list runs from most recent to oldest.
             diseases.Insert(0, disease);
+            modified = true;
             // 30個より多い古いのは消す
             while (diseases.Count > 30) {
                 diseases.RemoveAt(diseases.Count - 1);
@@ -1055,6 +1056,7 @@ namespace MouthCare
                 }
             }
             destinations.Insert(0, destination);
+            modified = true;
             // 30個より多い古いのは消す
             while (destinations.Count > 30) {
                 destinations.RemoveAt(destinations.Count - 1);
@@ -1098,6 +1100,7 @@ namespace MouthCare
                 }
             }
             supplements.Insert(0, supplement);
+            modified = true;
             // 30個より多い古いのは消す
             while (supplements.Count > 30) {
                 supplements.RemoveAt(supplements.Count - 1);
@@ -1141,6 +1144,7 @@ namespace MouthCare
                 }
             }
             provideDestinations.Insert(0, destination);
+            modified = true;
             // 30個より多い古いのは消す
             while (provideDestinations.Count > 30) {
                 provideDestinations.RemoveAt(provideDestinations.Count - 1);
@@ -1184,6 +1188,7 @@ namespace MouthCare
                 }
             }
             cooperations.Insert(0, cooperation);
+            modified = true;
             // 30個より多い古いのは消す
             while (cooperations.Count > 30) {
                 cooperations.RemoveAt(cooperations.Count - 1);
@@ -1227,6 +1232,7 @@ namespace MouthCare
                 }
             }
             institutions.Insert(0, institution);
+            modified = true;
             // 30個より多い古いのは消す
             while (institutions.Count > 30) {
                 institutions.RemoveAt(institutions.Count - 1);
@@ -1270,6 +1276,7 @@ namespace MouthCare
                 }
             }
             doctors.Insert(0, doctor);
+            modified = true;
             // 30個より多い古いのは消す
             while (doctors.Count > 30) {
                 doctors.RemoveAt(doctors.Count - 1);

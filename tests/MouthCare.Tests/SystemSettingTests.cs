@@ -42,5 +42,29 @@ namespace MouthCare.Tests
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void ANameAddedToAListIsWrittenEvenWithNoOtherChange()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "mc-setting-" + Guid.NewGuid().ToString("N"));
+            string oldFolder = MyApplication.UserSetting.DataFolder;
+            MyApplication.UserSetting.DataFolder = folder;
+            try {
+                SystemSetting setting = new SystemSetting();
+                setting.Modified = true;
+                Assert.True(setting.Save());
+                setting = new SystemSetting();
+                Assert.True(setting.Load());
+                setting.AddDiseases("誤嚥性肺炎");
+                Assert.True(setting.Save());
+
+                SystemSetting loaded = new SystemSetting();
+                Assert.True(loaded.Load());
+                Assert.Equal("誤嚥性肺炎", loaded.Diseases[0]);
+            } finally {
+                MyApplication.UserSetting.DataFolder = oldFolder;
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
     }
 }
