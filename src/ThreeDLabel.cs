@@ -13,7 +13,7 @@ namespace MouthCare
         public override String Text
         {
             get { return text; }
-            set { text = value; }
+            set { text = value; base.Text = value; Invalidate(); }
         }
 
         public enum DrawFrameStyle { Raised, Sunken, Flat, None }
