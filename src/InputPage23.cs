@@ -315,15 +315,15 @@ namespace MouthCare
 
             // Prefixing "0" turns an empty box into 0 and "7" into "07", which is 7. KeyPress
             // allows only digits and MaxLength is 2, so the largest input, "099", still fits in a
-            // byte.
-            MyApplication.SaveByteValue(ref changed, ref currentRecord.BeginLeadHour, Convert.ToByte("0" + beginLeadHourTextBox.Text));
-            MyApplication.SaveByteValue(ref changed, ref currentRecord.BeginLeadMinute, Convert.ToByte("0" + beginLeadMinuteTextBox.Text));
-            MyApplication.SaveByteValue(ref changed, ref currentRecord.EndLeadHour, Convert.ToByte("0" + endLeadHourTextBox.Text));
-            MyApplication.SaveByteValue(ref changed, ref currentRecord.EndLeadMinute, Convert.ToByte("0" + endLeadMinuteTextBox.Text));
-            MyApplication.SaveByteValue(ref changed, ref currentRecord.BeginExamHour, Convert.ToByte("0" + beginExamHourTextBox.Text));
-            MyApplication.SaveByteValue(ref changed, ref currentRecord.BeginExamMinute, Convert.ToByte("0" + beginExamMinuteTextBox.Text));
-            MyApplication.SaveByteValue(ref changed, ref currentRecord.EndExamHour, Convert.ToByte("0" + endExamHourTextBox.Text));
-            MyApplication.SaveByteValue(ref changed, ref currentRecord.EndExamMinute, Convert.ToByte("0" + endExamMinuteTextBox.Text));
+            // byte. Pasted text that is not a number keeps the stored value.
+            MyApplication.SaveByteValue(ref changed, ref currentRecord.BeginLeadHour, MyApplication.ParseByteOrCurrent("0" + beginLeadHourTextBox.Text, currentRecord.BeginLeadHour));
+            MyApplication.SaveByteValue(ref changed, ref currentRecord.BeginLeadMinute, MyApplication.ParseByteOrCurrent("0" + beginLeadMinuteTextBox.Text, currentRecord.BeginLeadMinute));
+            MyApplication.SaveByteValue(ref changed, ref currentRecord.EndLeadHour, MyApplication.ParseByteOrCurrent("0" + endLeadHourTextBox.Text, currentRecord.EndLeadHour));
+            MyApplication.SaveByteValue(ref changed, ref currentRecord.EndLeadMinute, MyApplication.ParseByteOrCurrent("0" + endLeadMinuteTextBox.Text, currentRecord.EndLeadMinute));
+            MyApplication.SaveByteValue(ref changed, ref currentRecord.BeginExamHour, MyApplication.ParseByteOrCurrent("0" + beginExamHourTextBox.Text, currentRecord.BeginExamHour));
+            MyApplication.SaveByteValue(ref changed, ref currentRecord.BeginExamMinute, MyApplication.ParseByteOrCurrent("0" + beginExamMinuteTextBox.Text, currentRecord.BeginExamMinute));
+            MyApplication.SaveByteValue(ref changed, ref currentRecord.EndExamHour, MyApplication.ParseByteOrCurrent("0" + endExamHourTextBox.Text, currentRecord.EndExamHour));
+            MyApplication.SaveByteValue(ref changed, ref currentRecord.EndExamMinute, MyApplication.ParseByteOrCurrent("0" + endExamMinuteTextBox.Text, currentRecord.EndExamMinute));
 
             MyApplication.SaveBoolValue(ref changed,  ref currentRecord.PlaqueFlag, plaqueCheckBox.Checked);
             MyApplication.SavePlaqueDate(ref changed, ref currentRecord.PlaqueDate, plaqueDateComboBox);
