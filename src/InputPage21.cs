@@ -77,6 +77,7 @@ namespace MouthCare {
             // A new record was never inserted; the screen is only reset.
             if (!isNewRecord) {
                 recordList.Remove(currentRecord);
+                MyApplication.PersonalData.Modified = true;
             }
             currentRecord = new Record21();
             isNewRecord = true;

@@ -179,8 +179,10 @@ namespace MouthCare
 
             // A record that was never inserted is only swapped out; there is nothing in the list
             // to remove.
-            if (!isNewRecord)
+            if (!isNewRecord) {
                 recordList.Remove(currentRecord);
+                MyApplication.PersonalData.Modified = true;
+            }
 
             currentRecord = new Record23();
             currentRecord.Text2 = "(口腔の清掃について)\r\n\r\n(義歯の清掃について)";
