@@ -637,8 +637,8 @@ namespace MouthCare {
                 MyApplication.SaveBoolValue(ref personalData.Modified, ref personalData.HamigakiTime[i], chkHamigakiTime[i].Checked);
             }
             // The leading "0" makes an empty box parse as 0 rather than throw. Three-digit entries
-            // keep it within range.
-            MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.HamigakiJikan, Convert.ToInt32("0" + txtHamigakiJikan.Text));
+            // keep it within range, and pasted text that is not a number gives 0.
+            MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.HamigakiJikan, MyApplication.ToIntValue(txtHamigakiJikan.Text));
             MyApplication.SaveSingleSelectValue(ref personalData.Modified, ref personalData.HamigakiKaijyo, chkHamigakiKaijyo);
             MyApplication.SaveBoolValue(ref personalData.Modified, ref personalData.NoHamigaki, chkNoHamigaki.Checked);
 
@@ -739,15 +739,19 @@ namespace MouthCare {
         }
 
         /// <summary>
-        /// Returns -1 for blank text as the "not entered" marker. Other non-numeric text makes
-        /// Convert throw a FormatException.
+        /// Returns -1 for blank text as the "not entered" marker, and for text that cannot be
+        /// parsed.
         /// </summary>
         private int TextToInt(String text) {
             if (text.Trim() == "") {
                 return -1;
             }
 
-            return Convert.ToInt32(text);
+            int value;
+            if (!int.TryParse(text, out value)) {
+                return -1;
+            }
+            return value;
         }
 
         /// <summary>
