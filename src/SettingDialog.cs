@@ -262,7 +262,7 @@ namespace MouthCare
 		private void stuffRegistButton_Click(object sender, System.EventArgs e)
 		{
 			Stuff stuff = new Stuff();
-			stuff.Code = Convert.ToInt32("0"+ stuffCodeTextBox.Text);
+			stuff.Code = MyApplication.ToIntValue(stuffCodeTextBox.Text);
 			stuff.Name = stuffNameTextBox.Text;
 			stuff.Category = new bool[16];
 			for (int i = 0; i < categoryCheckBox.Length; ++i)
@@ -296,7 +296,7 @@ namespace MouthCare
 
 		private void stuffDeleteButton_Click(object sender, System.EventArgs e)
 		{
-			int code = Convert.ToInt32("0" + stuffCodeTextBox.Text);
+			int code = MyApplication.ToIntValue(stuffCodeTextBox.Text);
 
 			for (int i = 0; i < stuffs.Count; ++i)
 			{
@@ -336,7 +336,7 @@ namespace MouthCare
 				}
 			}
 			MyApplication.SystemSetting.UserName = userNameTextBox.Text.Trim();
-			MyApplication.SystemSetting.UserZipCode = Convert.ToInt32("0"+userZipCodeTextBox.Text.Trim());
+			MyApplication.SystemSetting.UserZipCode = MyApplication.ToIntValue(userZipCodeTextBox.Text.Trim());
 			MyApplication.SystemSetting.UserAddress = userAddressTextBox.Text.Trim();
 			MyApplication.SystemSetting.UserTelnum = userTelnumTextBox.Text.Trim();
 			MyApplication.SystemSetting.UserFaxnum =  userFaxnumTextBox.Text.Trim();
