@@ -263,8 +263,8 @@ namespace MouthCare
 			{
 				//介護施設・その他の場合は事業所情報をコピー
 				txtLifePlaceName.Text = MyApplication.SystemSetting.UserName;
-				// A zip code of 0 becomes an empty string because of the "#" format.
-				txtLifePlaceZipCode.Text = MyApplication.SystemSetting.UserZipCode.ToString("#");
+				// A zip code of 0 becomes an empty string; others keep seven digits.
+				txtLifePlaceZipCode.Text = (MyApplication.SystemSetting.UserZipCode == 0) ? "" : MyApplication.SystemSetting.UserZipCode.ToString("0000000");
 				txtLifePlaceAddress.Text = MyApplication.SystemSetting.UserAddress;
 				txtLifePlaceTelnum.Text = MyApplication.SystemSetting.UserTelnum;
 			}
@@ -453,14 +453,14 @@ namespace MouthCare
 			txtSyozokuID.Text = personalData.SyozokuID;
 
 			//自宅
-			txtHomeZipCode.Text = personalData.HomeZipCode.ToString("#");
+			txtHomeZipCode.Text = (personalData.HomeZipCode == 0) ? "" : personalData.HomeZipCode.ToString("0000000");
 			txtHomeAddress.Text = personalData.HomeAddress;
 			txtHomeTelnum.Text = personalData.HomeTelnum;
 
 			//生活場所
 			cbxLifePlaceKind.SelectedIndex = personalData.LifePlaceKind;
 			txtLifePlaceName.Text = personalData.LifePlaceName;
-			txtLifePlaceZipCode.Text = personalData.LifePlaceZipCode.ToString("#");
+			txtLifePlaceZipCode.Text = (personalData.LifePlaceZipCode == 0) ? "" : personalData.LifePlaceZipCode.ToString("0000000");
 			txtLifePlaceAddress.Text = personalData.LifePlaceAddress;
 			txtLifePlaceTelnum.Text = personalData.LifePlaceTelnum;
 
