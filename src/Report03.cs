@@ -60,10 +60,10 @@ namespace MouthCare
                 this.g.DrawString(this.personalData.PersonName, this.fontM14, this.blackBrush, new RectangleF(2f, y + 6f, 48f, 8f), this.leftMidAlign);
                 // Any nonzero Sex prints 女, not only one specific value.
                 this.g.DrawString((this.personalData.Sex == '\0') ? "男" : "女", this.fontM12, this.blackBrush, new RectangleF(44f, y, 16f, 7f), this.centerMidAlign);
-                // The age is rounded down by month only; a birthday later in the same month as
-                // PlanDay still counts as reached.
+                // The age drops by one while the birthday in PlanDay's year is still to come.
                 int year = this.personalData.PlanDay.Year - this.personalData.BirthDay.Year;
-                if (this.personalData.PlanDay.Month < this.personalData.BirthDay.Month)
+                if (this.personalData.PlanDay.Month < this.personalData.BirthDay.Month
+                    || (this.personalData.PlanDay.Month == this.personalData.BirthDay.Month && this.personalData.PlanDay.Day < this.personalData.BirthDay.Day))
                 {
                     year--;
                 }

@@ -128,12 +128,12 @@ namespace MouthCare
             //性別と誕生日年齢
             if (printData)
             {
-                // The age subtracts the birth year and takes one off when the plan month comes
-                // before the birth month.
+                // The age subtracts the birth year and takes one off when the plan date comes
+                // before the birthday in that year.
                 string ageString = WarekiString(personalData.BirthDay, 1) + "生";
                 int age = personalData.PlanDay.Year - personalData.BirthDay.Year;
-                // Only the months are compared here.
-                if( personalData.PlanDay.Month < personalData.BirthDay.Month)
+                if( personalData.PlanDay.Month < personalData.BirthDay.Month
+                    || (personalData.PlanDay.Month == personalData.BirthDay.Month && personalData.PlanDay.Day < personalData.BirthDay.Day))
                     age--;
 
                 ageString += string.Format("（{0}歳）{1}", age, (personalData.Sex == 0 ? "男" : "女"));
