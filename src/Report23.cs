@@ -312,7 +312,7 @@ namespace MouthCare
 					// the text boxes still start at x = 90.
 					if (personalData.RecordList24[i].CheckDate == record.PlaqueDate)
 					{
-						plaqueData = MyApplication.PersonalData.RecordList24[i].PlaqueData;
+						plaqueData = personalData.RecordList24[i].PlaqueData;
 						break;
 					}
 				}

@@ -128,7 +128,7 @@ namespace MouthCare
                         {
                             if (personalData.RecordList24[i].CheckDate == record.PlaqueDate)
                             {
-                                float psc = MyApplication.GetPlaqueScore(MyApplication.PersonalData.RecordList24[i].PlaqueData);
+                                float psc = MyApplication.GetPlaqueScore(personalData.RecordList24[i].PlaqueData);
                                 // A negative score means no score is available, so the score line
                                 // is left out.
                                 if (psc < 0) break;

@@ -161,10 +161,10 @@ namespace MouthCare {
 							g.DrawString(k.ToString(),fontMG9,Brushes.White,new RectangleF(left,top+(8+j)*height,5.2F,height),centerMidAlign);
 						}
 					}
-					iAge=MyApplication.GetAge(MyApplication.PersonalData.BirthDay,personalData.RecordList71[DataIndexStart].ValueDate);
+					iAge=MyApplication.GetAge(personalData.BirthDay,personalData.RecordList71[DataIndexStart].ValueDate);
 					// Observation[7] also goes into the needs calculation along with the activity,
 					// stress, protein and fat selections.
-					objDietary=MyApplication.GetDietary(personalData.RecordList71[DataIndexStart].Height,personalData.RecordList71[DataIndexStart].Weight,MyApplication.PersonalData.Sex,iAge,personalData.RecordList71[DataIndexStart].Active,personalData.RecordList71[DataIndexStart].Stress,personalData.RecordList71[DataIndexStart].Observation[7],personalData.RecordList71[DataIndexStart].Tanpaku,personalData.RecordList71[DataIndexStart].Sisitsu);
+					objDietary=MyApplication.GetDietary(personalData.RecordList71[DataIndexStart].Height,personalData.RecordList71[DataIndexStart].Weight,personalData.Sex,iAge,personalData.RecordList71[DataIndexStart].Active,personalData.RecordList71[DataIndexStart].Stress,personalData.RecordList71[DataIndexStart].Observation[7],personalData.RecordList71[DataIndexStart].Tanpaku,personalData.RecordList71[DataIndexStart].Sisitsu);
 					g.DrawString(objDietary.BEE.ToString("###0"),fontM9,blackBrush,new RectangleF(iDatax,top+16*height,15,height),rightMidAlign);
 					g.DrawString("Kcal",fontM9,blackBrush,new RectangleF(iDatax+15,top+16*height,11,height),leftMidAlign);
 					g.DrawString(objDietary.TEE.ToString("###0"),fontM9,blackBrush,new RectangleF(iDatax,top+17*height,15,height),rightMidAlign);
