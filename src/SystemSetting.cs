@@ -521,20 +521,20 @@ namespace MouthCare
                             // layout of DutyNames.
                             if (cat.Length <= 5) {
                                 // 改訂前の場合のみ
-                                bool bDoc = stuff.Category[0];
-                                bool bDen = stuff.Category[1];
-                                bool bPha = stuff.Category[2];
-                                bool bNur = stuff.Category[3];
-                                bool bDie = stuff.Category[4];
+                                bool bSpeechTherapist = stuff.Category[0];
+                                bool bHygienist = stuff.Category[1];
+                                bool bNurse = stuff.Category[2];
+                                bool bDentist = stuff.Category[3];
+                                bool bOther = stuff.Category[4];
                                 
                                 // Old position 0 goes to 12, 1 to 5, 2 to 3, 3 to 1 and 4 to 15.
                                 // For example, "10100" ends with Category[12] and Category[3] true
                                 // and every other flag false.
-                                stuff.Category[12] = bDoc;
-                                stuff.Category[5] = bDen;
-                                stuff.Category[3] = bPha;
-                                stuff.Category[1] = bNur;
-                                stuff.Category[15] = bDie;
+                                stuff.Category[12] = bSpeechTherapist;
+                                stuff.Category[5] = bHygienist;
+                                stuff.Category[3] = bNurse;
+                                stuff.Category[1] = bDentist;
+                                stuff.Category[15] = bOther;
 
                                 // Old positions 0, 2 and 4 are not targets of any move, so they
                                 // are cleared here. Positions 1 and 3 were already overwritten
