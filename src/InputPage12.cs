@@ -23,7 +23,7 @@ namespace MouthCare {
         private MouthCare.MouthStateControl mouthStateControl;
         private CheckBox[,] chkMouthJyokyo = new CheckBox[4, 4];
 
-        private CheckBox[] chkMouseEisei = new CheckBox[2];
+        private CheckBox[] chkMouseEisei = new CheckBox[3];
 
         private CheckBox[][] chkGisi = new CheckBox[2][];
 
@@ -116,6 +116,7 @@ namespace MouthCare {
 
             chkMouseEisei[0] = chkMouseEisei1;
             chkMouseEisei[1] = chkMouseEisei2;
+            chkMouseEisei[2] = chkMouseEisei3;
 
             chkGisi[0][0] = chkGisi11;
             chkGisi[0][1] = chkGisi12;
@@ -624,7 +625,7 @@ namespace MouthCare {
                 MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.SigaState[i], mouthStateControl.SigaState[i]);
                 MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.SisyuState[i], mouthStateControl.SisyuState[i]);
             }
-            MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.MouthJyokyoBiko, mouthStateControl.Biko);
+            MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.MouthJyokyoBiko, mouthStateButton.Text.Contains("簡易") ? mouthStateControl.Biko : txtMouthJyokyo.Text);
 
             MyApplication.SaveSingleSelectValue(ref personalData.Modified, ref personalData.MouseEisei, chkMouseEisei);
             for (int i = 0; i < 2; i++) {
@@ -636,8 +637,8 @@ namespace MouthCare {
                 MyApplication.SaveBoolValue(ref personalData.Modified, ref personalData.HamigakiTime[i], chkHamigakiTime[i].Checked);
             }
             // The leading "0" makes an empty box parse as 0 rather than throw. Three-digit entries
-            // keep it within range.
-            MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.HamigakiJikan, Convert.ToInt32("0" + txtHamigakiJikan.Text));
+            // keep it within range, and pasted text that is not a number gives 0.
+            MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.HamigakiJikan, MyApplication.ToIntValue(txtHamigakiJikan.Text));
             MyApplication.SaveSingleSelectValue(ref personalData.Modified, ref personalData.HamigakiKaijyo, chkHamigakiKaijyo);
             MyApplication.SaveBoolValue(ref personalData.Modified, ref personalData.NoHamigaki, chkNoHamigaki.Checked);
 
@@ -668,7 +669,7 @@ namespace MouthCare {
                     personalData.Modified = true;
                 }
             }
-            personalData.AssessmentNote = txtAssessmentNote.Text;
+            MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.AssessmentNote, txtAssessmentNote.Text);
 
             // The last six answer slots are derived scores, not user answers. They are cleared and
             // recomputed on every save.
@@ -738,26 +739,35 @@ namespace MouthCare {
         }
 
         /// <summary>
-        /// Returns -1 for blank text as the "not entered" marker. Other non-numeric text makes
-        /// Convert throw a FormatException.
+        /// Returns -1 for blank text as the "not entered" marker, and for text that cannot be
+        /// parsed.
         /// </summary>
         private int TextToInt(String text) {
             if (text.Trim() == "") {
                 return -1;
             }
 
-            return Convert.ToInt32(text);
+            int value;
+            if (!int.TryParse(text, out value)) {
+                return -1;
+            }
+            return value;
         }
 
         /// <summary>
-        /// Same blank rule as TextToInt. Parsing follows the current culture's decimal separator.
+        /// Same blank rule as TextToInt; text that cannot be parsed also gives -1. Parsing follows
+        /// the current culture's decimal separator.
         /// </summary>
         private float TextToFloat(String text) {
             if (text.Trim() == "") {
                 return -1;
             }
 
-            return (float) Convert.ToDouble(text);
+            double value;
+            if (!double.TryParse(text, out value)) {
+                return -1;
+            }
+            return (float) value;
         }
 
         protected override void Dispose(bool disposing) {
@@ -3190,6 +3200,7 @@ namespace MouthCare {
             this.chkMouseEisei3.Size = new System.Drawing.Size(56, 19);
             this.chkMouseEisei3.TabIndex = 14;
             this.chkMouseEisei3.Text = "不良";
+            this.chkMouseEisei3.CheckedChanged += new System.EventHandler(this.SingleSelect_CheckedChanged);
             // 
             // chkMouseEisei2
             // 

@@ -153,7 +153,7 @@ namespace MouthCare
 															   waterTextBox6, waterTextBox7, waterTextBox8, waterTextBox9, waterTextBox10};
 
 			userNameTextBox.Text = MyApplication.SystemSetting.UserName;
-			userZipCodeTextBox.Text = MyApplication.SystemSetting.UserZipCode.ToString("#");
+			userZipCodeTextBox.Text = (MyApplication.SystemSetting.UserZipCode == 0) ? "" : MyApplication.SystemSetting.UserZipCode.ToString("0000000");
 			userAddressTextBox.Text = MyApplication.SystemSetting.UserAddress;
 			userTelnumTextBox.Text = MyApplication.SystemSetting.UserTelnum;
 			userFaxnumTextBox.Text = MyApplication.SystemSetting.UserFaxnum;
@@ -262,7 +262,7 @@ namespace MouthCare
 		private void stuffRegistButton_Click(object sender, System.EventArgs e)
 		{
 			Stuff stuff = new Stuff();
-			stuff.Code = Convert.ToInt32("0"+ stuffCodeTextBox.Text);
+			stuff.Code = MyApplication.ToIntValue(stuffCodeTextBox.Text);
 			stuff.Name = stuffNameTextBox.Text;
 			stuff.Category = new bool[16];
 			for (int i = 0; i < categoryCheckBox.Length; ++i)
@@ -296,7 +296,7 @@ namespace MouthCare
 
 		private void stuffDeleteButton_Click(object sender, System.EventArgs e)
 		{
-			int code = Convert.ToInt32("0" + stuffCodeTextBox.Text);
+			int code = MyApplication.ToIntValue(stuffCodeTextBox.Text);
 
 			for (int i = 0; i < stuffs.Count; ++i)
 			{
@@ -336,7 +336,7 @@ namespace MouthCare
 				}
 			}
 			MyApplication.SystemSetting.UserName = userNameTextBox.Text.Trim();
-			MyApplication.SystemSetting.UserZipCode = Convert.ToInt32("0"+userZipCodeTextBox.Text.Trim());
+			MyApplication.SystemSetting.UserZipCode = MyApplication.ToIntValue(userZipCodeTextBox.Text.Trim());
 			MyApplication.SystemSetting.UserAddress = userAddressTextBox.Text.Trim();
 			MyApplication.SystemSetting.UserTelnum = userTelnumTextBox.Text.Trim();
 			MyApplication.SystemSetting.UserFaxnum =  userFaxnumTextBox.Text.Trim();

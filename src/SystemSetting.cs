@@ -521,20 +521,20 @@ namespace MouthCare
                             // layout of DutyNames.
                             if (cat.Length <= 5) {
                                 // 改訂前の場合のみ
-                                bool bDoc = stuff.Category[0];
-                                bool bDen = stuff.Category[1];
-                                bool bPha = stuff.Category[2];
-                                bool bNur = stuff.Category[3];
-                                bool bDie = stuff.Category[4];
+                                bool bSpeechTherapist = stuff.Category[0];
+                                bool bHygienist = stuff.Category[1];
+                                bool bNurse = stuff.Category[2];
+                                bool bDentist = stuff.Category[3];
+                                bool bOther = stuff.Category[4];
                                 
                                 // Old position 0 goes to 12, 1 to 5, 2 to 3, 3 to 1 and 4 to 15.
                                 // For example, "10100" ends with Category[12] and Category[3] true
                                 // and every other flag false.
-                                stuff.Category[12] = bDoc;
-                                stuff.Category[5] = bDen;
-                                stuff.Category[3] = bPha;
-                                stuff.Category[1] = bNur;
-                                stuff.Category[15] = bDie;
+                                stuff.Category[12] = bSpeechTherapist;
+                                stuff.Category[5] = bHygienist;
+                                stuff.Category[3] = bNurse;
+                                stuff.Category[1] = bDentist;
+                                stuff.Category[15] = bOther;
 
                                 // Old positions 0, 2 and 4 are not targets of any move, so they
                                 // are cleared here. Positions 1 and 3 were already overwritten
@@ -1010,6 +1010,7 @@ namespace MouthCare
             }
             // New names go in front, so the list runs from most recent to oldest.
             diseases.Insert(0, disease);
+            modified = true;
             // 30個より多い古いのは消す
             while (diseases.Count > 30) {
                 diseases.RemoveAt(diseases.Count - 1);
@@ -1055,6 +1056,7 @@ namespace MouthCare
                 }
             }
             destinations.Insert(0, destination);
+            modified = true;
             // 30個より多い古いのは消す
             while (destinations.Count > 30) {
                 destinations.RemoveAt(destinations.Count - 1);
@@ -1098,6 +1100,7 @@ namespace MouthCare
                 }
             }
             supplements.Insert(0, supplement);
+            modified = true;
             // 30個より多い古いのは消す
             while (supplements.Count > 30) {
                 supplements.RemoveAt(supplements.Count - 1);
@@ -1141,6 +1144,7 @@ namespace MouthCare
                 }
             }
             provideDestinations.Insert(0, destination);
+            modified = true;
             // 30個より多い古いのは消す
             while (provideDestinations.Count > 30) {
                 provideDestinations.RemoveAt(provideDestinations.Count - 1);
@@ -1184,6 +1188,7 @@ namespace MouthCare
                 }
             }
             cooperations.Insert(0, cooperation);
+            modified = true;
             // 30個より多い古いのは消す
             while (cooperations.Count > 30) {
                 cooperations.RemoveAt(cooperations.Count - 1);
@@ -1227,6 +1232,7 @@ namespace MouthCare
                 }
             }
             institutions.Insert(0, institution);
+            modified = true;
             // 30個より多い古いのは消す
             while (institutions.Count > 30) {
                 institutions.RemoveAt(institutions.Count - 1);
@@ -1270,6 +1276,7 @@ namespace MouthCare
                 }
             }
             doctors.Insert(0, doctor);
+            modified = true;
             // 30個より多い古いのは消す
             while (doctors.Count > 30) {
                 doctors.RemoveAt(doctors.Count - 1);
