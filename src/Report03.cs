@@ -61,12 +61,7 @@ namespace MouthCare
                 // Any nonzero Sex prints 女, not only one specific value.
                 this.g.DrawString((this.personalData.Sex == '\0') ? "男" : "女", this.fontM12, this.blackBrush, new RectangleF(44f, y, 16f, 7f), this.centerMidAlign);
                 // The age drops by one while the birthday in PlanDay's year is still to come.
-                int age = this.personalData.PlanDay.Year - this.personalData.BirthDay.Year;
-                if (this.personalData.PlanDay.Month < this.personalData.BirthDay.Month
-                    || (this.personalData.PlanDay.Month == this.personalData.BirthDay.Month && this.personalData.PlanDay.Day < this.personalData.BirthDay.Day))
-                {
-                    age--;
-                }
+                int age = MyApplication.GetAge(this.personalData.BirthDay, this.personalData.PlanDay);
                 this.g.DrawString(age.ToString() + "歳", this.fontM12, this.blackBrush, new RectangleF(44f, y + 7f, 16f, 7f), this.centerMidAlign);
                 this.g.DrawString(this.personalData.HomeAddress, this.fontM10, this.blackBrush, new RectangleF(77f, y, 63f, 7f), this.leftMidAlign);
                 this.g.DrawString(this.personalData.LifePlaceAddress, this.fontM10, this.blackBrush, new RectangleF(77f, y + 7f, 63f, 7f), this.leftMidAlign);

@@ -58,10 +58,7 @@ namespace MouthCare
                 // The age is counted in whole years at the plan date and drops by one when the
                 // plan date falls before the birthday in that year. For example, born 1940-05 with a
                 // plan in 2020-03 gives 2020 - 1940 - 1 = 79.
-                iwork = personalData.PlanDay.Year - personalData.BirthDay.Year;
-                if (personalData.PlanDay.Month < personalData.BirthDay.Month
-                    || (personalData.PlanDay.Month == personalData.BirthDay.Month && personalData.PlanDay.Day < personalData.BirthDay.Day))
-                    --iwork;
+                iwork = MyApplication.GetAge(personalData.BirthDay, personalData.PlanDay);
                 g.DrawString(iwork.ToString(), fontM9, blackBrush, new RectangleF(166, y, 9, 12), rightMidAlign);
             }
             else

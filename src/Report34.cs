@@ -131,10 +131,7 @@ namespace MouthCare
                 // The age subtracts the birth year and takes one off when the plan date comes
                 // before the birthday in that year.
                 string ageString = WarekiString(personalData.BirthDay, 1) + "生";
-                int age = personalData.PlanDay.Year - personalData.BirthDay.Year;
-                if( personalData.PlanDay.Month < personalData.BirthDay.Month
-                    || (personalData.PlanDay.Month == personalData.BirthDay.Month && personalData.PlanDay.Day < personalData.BirthDay.Day))
-                    age--;
+                int age = MyApplication.GetAge(personalData.BirthDay, personalData.PlanDay);
 
                 ageString += string.Format("（{0}歳）{1}", age, (personalData.Sex == 0 ? "男" : "女"));
                 g.DrawString(ageString, fontMG10,

@@ -79,12 +79,7 @@ namespace MouthCare
                 g.DrawString(WarekiString(personalData.BirthDay, 3), fontM9, blackBrush, new RectangleF(101, curY, 63, 12), centerMidAlign);
                 // The month is compared, and then the day. Born 20 May 1940 with a plan day of
                 // 10 May 2020 gives 79, because that birthday has not yet passed.
-                age = personalData.PlanDay.Year - personalData.BirthDay.Year;
-                if (personalData.PlanDay.Month < personalData.BirthDay.Month
-                    || (personalData.PlanDay.Month == personalData.BirthDay.Month && personalData.PlanDay.Day < personalData.BirthDay.Day))
-                {
-                    age--;
-                }
+                age = MyApplication.GetAge(personalData.BirthDay, personalData.PlanDay);
                 g.DrawString(age.ToString(), fontM9, blackBrush, new RectangleF(166, curY, 9, 12), rightMidAlign);
             }
             else
