@@ -556,7 +556,12 @@ namespace MouthCare
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.PersonName, txtPersonName.Text);
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.FuriganaName, txtFuriganaName.Text);
 			MyApplication.SaveIntValue(ref personalData.Modified, ref personalData.Sex, cbxSex.SelectedIndex);
-			MyApplication.SaveDateTimeValue(ref personalData.Modified, ref personalData.BirthDay, GetBirthDay());
+			// A birthday that the combos could not show (after 昭和45年) is kept unless the combos
+			// were changed.
+			int nengo, yar, month, day;
+			SetNengoIndex(personalData.BirthDay, out nengo, out yar, out month, out day);
+			if (cbxBirthDayNengo.SelectedIndex != nengo || cbxBirthDayYar.SelectedIndex != yar - 1 || cbxBirthDayMonth.SelectedIndex != month - 1 || cbxBirthDayDay.SelectedIndex != day - 1)
+				MyApplication.SaveDateTimeValue(ref personalData.Modified, ref personalData.BirthDay, GetBirthDay());
 
 			//所属ID等
 			MyApplication.SaveStringValue(ref personalData.Modified, ref personalData.SyozokuID, txtSyozokuID.Text);
@@ -684,8 +689,8 @@ namespace MouthCare
 				//昭和
 				nengo = 2;
 				// The year combo has only 45 entries, so later Showa years are clamped to 45. For
-				// example, 1980 would give Showa 55, which is shown as 45, and GetBirthDay then
-				// reads it back as 1970.
+				// example, 1980 would give Showa 55, which is shown as 45. GetBirthDay would read it
+				// back as 1970, so GetPersonalData keeps the stored date while the combos are unchanged.
 				yar = yar - 1925;
 				//選択肢は45年まで
 				if (yar > 45) yar = 45;

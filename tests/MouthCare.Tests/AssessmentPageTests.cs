@@ -8,7 +8,7 @@ using static MouthCare.Tests.PageDriver;
 namespace MouthCare.Tests
 {
     /// <summary>
-    /// The assessment page 12, driven as MainForm.OpenPage drives it.
+    /// The person page 11 and the assessment page 12, driven as MainForm.OpenPage drives it.
     /// </summary>
     [Collection("MyApplication")]
     public class AssessmentPageTests : IDisposable
@@ -42,6 +42,24 @@ namespace MouthCare.Tests
             Assert.Equal(3, loaded.MouseEisei);
             Assert.Equal("歯肉の腫れ", loaded.MouthJyokyoBiko);
             Assert.Equal(-1f, loaded.OralKaisu[0]);
+        }
+
+        [Fact]
+        public void Page11KeepsABirthDayItsYearsCannotShowAndSavesAChosenOne()
+        {
+            PersonalData pd = new PersonalData();
+            pd.BirthDay = new DateTime(1980, 5, 6);   // 昭和55年: the year box ends at 45年
+            MainForm form = new MainForm();   // the page shows the name and date in the main window
+            InputPage11 page = new InputPage11();
+            page.Initialize(form);
+            page.SetPersonalData(pd);
+            page.GetPersonalData(pd);
+            Assert.Equal(new DateTime(1980, 5, 6), SaveAndLoad(pd, folder).BirthDay);
+
+            Find<ComboBox>(page, "cbxBirthDayYar").SelectedIndex = 4;   // 昭和5年
+            page.GetPersonalData(pd);
+            Assert.Equal(new DateTime(1930, 5, 6), pd.BirthDay);
+            form.Dispose();
         }
     }
 }
