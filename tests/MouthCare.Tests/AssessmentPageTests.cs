@@ -50,9 +50,7 @@ namespace MouthCare.Tests
             PersonalData pd = new PersonalData();
             pd.BirthDay = new DateTime(1980, 5, 6);   // 昭和55年: the year box ends at 45年
             MainForm form = new MainForm();   // the page shows the name and date in the main window
-            InputPage11 page = new InputPage11();
-            page.Initialize(form);
-            page.SetPersonalData(pd);
+            InputPage11 page = Open<InputPage11>(pd, mainForm: form);
             page.GetPersonalData(pd);
             Assert.Equal(new DateTime(1980, 5, 6), SaveAndLoad(pd, folder).BirthDay);
 

@@ -13,11 +13,11 @@ namespace MouthCare.Tests
     /// </summary>
     static class PageDriver
     {
-        public static T Open<T>(PersonalData pd, int dataKind = 0) where T : InputPage, new()
+        public static T Open<T>(PersonalData pd, int dataKind = 0, MainForm mainForm = null) where T : InputPage, new()
         {
             T page = new T();
             page.DataKind = dataKind;
-            page.Initialize(null);
+            page.Initialize(mainForm);
             page.SetPersonalData(pd);
             return page;
         }
